@@ -45,7 +45,7 @@ namespace DALRALIX_S_AGV {
                     // as the answer to this one.
                     int bytesCnt = sComm.BytesToRead;
                     byte[] tmpbuf = new byte[bytesCnt];
-                    sComm.Read(tmpbuf, 0, bytesCnt);
+                    if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                     recv = this.enterBootLoaderItem(recv.Length);
                     // A reply that echoes command 0 without 0x55 triggers one immediate resend
                     // before the next drained attempt.
@@ -120,7 +120,7 @@ namespace DALRALIX_S_AGV {
             else {
                 int bytesCnt = sComm.BytesToRead;
                 byte[] tmpbuf = new byte[bytesCnt];
-                sComm.Read(tmpbuf, 0, bytesCnt);
+                if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for(int iRetry = 0;iRetry < 2;iRetry++) {
                     byte[] tmpreacv = new byte[4];
                     tmpreacv = this.clearFlashItem();
@@ -164,7 +164,7 @@ namespace DALRALIX_S_AGV {
             else {
                 int bytesCnt = sComm.BytesToRead;
                 byte[] tmpbuf = new byte[bytesCnt];
-                sComm.Read(tmpbuf, 0, bytesCnt);
+                if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for(int iRetry = 0;iRetry < 2;iRetry++) {
                     byte[] tmpreacv = new byte[4];
                     tmpreacv = eraseEEromItem();
@@ -314,7 +314,7 @@ namespace DALRALIX_S_AGV {
                             // if the first is not 0x55 we need to clear the buf;
                             int bytesCnt = sComm.BytesToRead;
                             byte[] tmpbuf = new byte[bytesCnt];
-                            sComm.Read(tmpbuf,0,bytesCnt);
+                            if(bytesCnt > 0) sComm.Read(tmpbuf,0,bytesCnt);
                             System.Threading.Thread.Sleep(100);
                             sComm.Write(readbuf,0,readbuf.Length);
                             iRetry++;

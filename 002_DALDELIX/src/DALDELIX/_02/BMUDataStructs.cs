@@ -281,6 +281,29 @@ namespace DALDELIX._02
         public static Byte _MaxParallelNum = 5;
     }
     /// <summary>
+    /// Array sizes of the BSU records (X_BMS_BSUDataStructs.cs): cells and temperature sensors per
+    /// module, and serial-number registers (12 bytes, as SNnum).
+    /// </summary>
+    public class Define_HV
+    {
+        public const int _MaxCellsNum_ = 16;
+        public const int _MaxTmpNum_ = 8;
+        public const int _SNNum_ = 6;
+    }
+    /// <summary>
+    /// Reply layout: ID, function, byte count, then the data.
+    /// </summary>
+    public class CommuConstant
+    {
+        public const int DataStar = 3;
+    }
+    /// <summary>
+    /// Voltage and temperature record of one unit; nothing is decoded into it yet.
+    /// </summary>
+    public class VolTmpDataStruct
+    {
+    }
+    /// <summary>
     /// Per-cluster figures for the inverter interface. Each array has 5 slots indexed 0 to 4 by
     /// cluster, and an index of 5 or more throws IndexOutOfRangeException.
     /// </summary>
@@ -327,11 +350,11 @@ namespace DALDELIX._02
     {
         //-----------------与交流箱接口-----------------//
         // 第一大块
-        public FesData[] fesdata = new FesData[(int)Define._MaxClusterNum_];   // 交流箱下发给簇控的数据
+        public FesData[] fesdata = new FesData[(int)Define_HUB._MaxClusterNum_];   // 交流箱下发给簇控的数据
 
         public BMUDataStruct()
         {
-            FesData[] x = new FesData[(int)Define._MaxClusterNum_];
+            FesData[] x = new FesData[(int)Define_HUB._MaxClusterNum_];
         }
 
         public void DispMsgWithFES(ref VCI_CAN_OBJ pMSG)

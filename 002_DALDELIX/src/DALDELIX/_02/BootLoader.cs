@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using System.IO.Ports;
 using System.Threading;
+using BootloaderMethod = DALRALIX_S_AGV.BMU_BootloaderMethod;
 
 namespace DALDELIX._02
 {
@@ -54,7 +55,7 @@ namespace DALDELIX._02
                     // this one.
                     int bytesCnt = sComm.BytesToRead;
                     byte[] tmpbuf = new byte[bytesCnt];
-                    sComm.Read(tmpbuf, 0, bytesCnt);
+                    if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                     recv = this.enterBootLoaderItem(recv.Length);
 
                     if (recv.Length > 3 && recv[1] == 0x00 && recv[2] != 0x55)
@@ -143,7 +144,7 @@ namespace DALDELIX._02
             {
                 int bytesCnt = sComm.BytesToRead;
                 byte[] tmpbuf = new byte[bytesCnt];
-                sComm.Read(tmpbuf, 0, bytesCnt);
+                if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for (int iRetry = 0; iRetry < 2; iRetry++)
                 {
                     byte[] tmpreacv = new byte[4];
@@ -195,7 +196,7 @@ namespace DALDELIX._02
             {
                 int bytesCnt = sComm.BytesToRead;
                 byte[] tmpbuf = new byte[bytesCnt];
-                sComm.Read(tmpbuf, 0, bytesCnt);
+                if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for (int iRetry = 0; iRetry < 2; iRetry++)
                 {
                     byte[] tmpreacv = new byte[4];
@@ -361,7 +362,7 @@ namespace DALDELIX._02
                             int bytesCnt = sComm.BytesToRead;
                             byte[] tmpbuf = new byte[bytesCnt];
 
-                            sComm.Read(tmpbuf, 0, bytesCnt);
+                            if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                             System.Threading.Thread.Sleep(100);
                             sComm.Write(writeBuf, 0, writeBuf.Length);
                             iRetry++;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using M4_NG_HMI;
 using System;
 
 

@@ -1,5 +1,3 @@
-using NS_Car_Control;
-using DALDELIX._02.WorkFlow;
 using System;
 
 namespace DALDELIX._02

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DALDELIX._02.A;
 
 namespace DALDELIX._02
 {

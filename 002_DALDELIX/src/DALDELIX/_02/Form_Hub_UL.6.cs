@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Resources;
 using System.Management;
-using DPUruNet;
 
 namespace DALDELIX._02
 {

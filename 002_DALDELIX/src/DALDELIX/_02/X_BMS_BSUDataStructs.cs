@@ -129,7 +129,7 @@ namespace DALDELIX._02
         }
     }
 
-    public class VersionDataStruct_HV
+    public class VersionDataStruct
     {
         // 软件版本
         public UInt16[] SoftVersion;	// [0]:主版本	  [1]:次版本
@@ -138,7 +138,7 @@ namespace DALDELIX._02
         /// <summary>
         /// Allocates each version as a two-entry array so that indexes 0 and 1 are always present.
         /// </summary>
-        public VersionDataStruct_HV()
+        public VersionDataStruct()
         {
             SoftVersion = new UInt16[2];
             BootVersion = new UInt16[2];
