@@ -31,6 +31,8 @@ namespace DALDELIX._02
         {
             InitializeComponent();
             language[71] = "Serial port closed!";
+            Systimer.Tick += Systimer_Tick;
+            timer1.Tick += timer1_Tick;
         }
 
         #region 通讯
