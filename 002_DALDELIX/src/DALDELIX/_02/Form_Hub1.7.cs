@@ -489,7 +489,6 @@ namespace DALDELIX._02
         private void FormCluster_FormClosed(object sender, FormClosedEventArgs e)
         {
             StopPolling();
-            Comm.Close();
             StopDataSave();
         }
 
@@ -499,14 +498,18 @@ namespace DALDELIX._02
             Cmb_Com.Items.AddRange(SerialPort.GetPortNames());
         }
 
+        /// <summary>
+        /// 关闭串口，轮询线程随之结束；等待期间处理消息，线程中的 Invoke 才能完成
+        /// </summary>
         private void StopPolling()
         {
-            if (DataSendThread.IsAlive)
+            Comm.Close();
+            if ((DataSendThread.ThreadState & ThreadState.Suspended) != 0)
+                DataSendThread.Resume();
+            for (int t = 0; t < 300 && DataSendThread.IsAlive; t++)
             {
-                if ((DataSendThread.ThreadState & ThreadState.Suspended) != 0)
-                    DataSendThread.Resume();
-                DataSendThread.Abort();
-                DataSendThread.Join(1000);
+                Application.DoEvents();
+                Thread.Sleep(10);
             }
             DataSendThread = new Thread(DataSend);
             DataSendThread.IsBackground = true;
@@ -517,7 +520,6 @@ namespace DALDELIX._02
             if (Comm.IsOpen)
             {
                 StopPolling();
-                Comm.Close();
                 btn_Open_Close.Text = "CONNECT";
                 tls_Comstate.Text = "COM：DisConnect";
                 Pic_ComIndex.Image = DALDELIX._02.Properties.Resources.Comm_red_bar;
