@@ -11,15 +11,15 @@ using static DALDELIX.Tests.FormDriver;
 
 namespace DALDELIX.Tests
 {
-    public class Form_Hub1Tests
+    public class HubWindowTests
     {
-        /// <summary>Opens Form_Hub1 on a pty to the stand-in, connects, waits for a whole poll cycle, runs body.</summary>
-        static void Connected(Action<Form_Hub1, Hub, FesDataStruct> body)
+        /// <summary>Opens the window on a pty to the stand-in, connects, waits for a whole poll cycle, runs body.</summary>
+        static void Connected(string window, Action<Form, Hub, FesDataStruct> body)
         {
             using (var pty = new PtyHub())
                 OnSta(() =>
                 {
-                    var form = new Form_Hub1("a", "b");
+                    var form = (Form)Activator.CreateInstance(typeof(Form_Hub1).Assembly.GetType("DALDELIX._02." + window), "a", "b");
                     try
                     {
                         Connect(form, pty.PortName);
@@ -38,10 +38,10 @@ namespace DALDELIX.Tests
             return ((Bitmap)Get<PictureBox>(form, "Pic_ComIndex").Image).GetPixel(5, 5);
         }
 
-        [Fact]
-        public void Connect_and_one_poll_cycle_fill_AGVData_from_the_hub()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Connect_and_one_poll_cycle_fill_AGVData_from_the_hub(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Assert.Contains(Get<System.IO.Ports.SerialPort>(form, "Comm").PortName, Get<ComboBox>(form, "Cmb_Com").Items.Cast<string>());
                 Assert.Equal(hub.Reg[13], f.SystemSOC);
@@ -54,10 +54,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Battery_and_product_SN_are_written_and_read_back_by_the_next_poll()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Battery_and_product_SN_are_written_and_read_back_by_the_next_poll(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Get<TextBox>(form, "txt_sn").Text = "SN12345678";
                 Get<TextBox>(form, "txt_Product_sn").Text = "P-0042";
@@ -69,10 +69,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void The_four_counter_clears_zero_the_hub_counters()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void The_four_counter_clears_zero_the_hub_counters(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 foreach (var h in new[] { "button_ChargeEnergyClear_Click", "button_DishargeEnergyClear_Click", "button_ChargeTimeClear_Click", "button_DishargeTimeClear_Click" })
                     Call(form, h);
@@ -80,10 +80,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Inverter_power_and_count_are_set_and_count_alone_keeps_the_polled_power()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Inverter_power_and_count_are_set_and_count_alone_keeps_the_polled_power(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Call(form, "tabControl1_Click");
                 Assert.Equal(hub.Reg[1833].ToString(), Text(form, "textBox2"));
@@ -100,10 +100,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Protocol_counts_and_test_mode_reach_the_hub()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Protocol_counts_and_test_mode_reach_the_hub(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Get<ComboBox>(form, "Cmb_Invtype").SelectedItem = "4";
                 Call(form, "button2_Click");
@@ -121,14 +121,14 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Firmware_upgrade_sends_the_bin_file_whole()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Firmware_upgrade_sends_the_bin_file_whole(string window)
         {
             string bin = Path.Combine(Path.GetTempPath(), "hub_fw_test.bin");
             var image = new byte[2500];
             new Random(7).NextBytes(image);
             File.WriteAllBytes(bin, image);
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Get<Control>(form, "tb_file").Text = bin;
                 var shown = Dialogs.Answer(() => Call(form, "btn_start_Click"));
@@ -138,12 +138,12 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Data_save_writes_rows_of_the_polled_data()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Data_save_writes_rows_of_the_polled_data(string window)
         {
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
             var before = Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 var chb = Get<CheckBox>(form, "Chb_DataSave");
                 chb.Checked = true;
@@ -157,10 +157,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Mistakes_the_handlers_check_send_nothing()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Mistakes_the_handlers_check_send_nothing(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 string sn = Encoding.ASCII.GetString(f.SNnum);
                 Get<TextBox>(form, "txt_sn").Text = "SHORT";
@@ -177,10 +177,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Panels_show_the_polled_values_in_the_captions_units()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Panels_show_the_polled_values_in_the_captions_units(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Get<ComboBox>(form, "Cmb_Cluster_Number").SelectedIndex = 1;
                 Get<ComboBox>(form, "Cmb_Cluster_Number1").SelectedIndex = 2;
@@ -202,10 +202,10 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Fact]
-        public void Comm_indicator_turns_red_while_the_hub_is_silent_and_green_again()
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        public void Comm_indicator_turns_red_while_the_hub_is_silent_and_green_again(string window)
         {
-            Connected((form, hub, f) =>
+            Connected(window, (form, hub, f) =>
             {
                 Assert.True(Indicator(form).G > Indicator(form).R);
                 hub.Silent = true;
