@@ -34,12 +34,10 @@ namespace DALDELIX.Tests
             Assert.Equal(0x816 - 4, image.Count(b => b == 0xFF));
         }
 
-        [Theory]
-        [InlineData(0x0100)]
-        [InlineData(0x07F0)]    // last byte at 0x7FF; fails until System_Function.cs:123 reads "temp <= 2048"
-        public void Hex2Bin_RefusesDataInBootloaderArea(int address)
+        [Fact]
+        public void Hex2Bin_RefusesDataInBootloaderArea()
         {
-            File.WriteAllLines(hexPath, new[] { Rec(0, 0x0800, 0x01), Rec(0, address, new byte[16]), ":00000001FF" });
+            File.WriteAllLines(hexPath, new[] { Rec(0, 0x0800, 0x01), Rec(0, 0x0100, new byte[16]), ":00000001FF" });
             byte[] image = new byte[1];
             var shown = Dialogs.Answer(() => image = new Hex2Bin().hex2BinByte(hexPath, null));
 

@@ -38,7 +38,7 @@ namespace DALDELIX.Tests
             return ((Bitmap)Get<PictureBox>(form, "Pic_ComIndex").Image).GetPixel(5, 5);
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Connect_and_one_poll_cycle_fill_AGVData_from_the_hub(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -54,7 +54,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Battery_and_product_SN_are_written_and_read_back_by_the_next_poll(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -65,11 +65,11 @@ namespace DALDELIX.Tests
                 Dialogs.Answer(() => Call(form, "button7_Click"));
                 Assert.True(Pump(() => Encoding.ASCII.GetString(f.SNnum).StartsWith("SN12345678")
                     && Encoding.ASCII.GetString(f.Product_ID) == "LVHUB@P-0042".PadRight(64), 15000));
-                Assert.True(Pump(() => Text(form, "lab_SN") == "SN12345678" && Text(form, "lab_ProductSN") == "LVHUB@P-0042", 2000));
+                Assert.True(Pump(() => Text(form, window == "Form_Hub_EU" ? "label_SN" : "lab_SN") == "SN12345678" && Text(form, "lab_ProductSN") == "LVHUB@P-0042", 2000));
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void The_four_counter_clears_zero_the_hub_counters(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -80,7 +80,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Inverter_power_and_count_are_set_and_count_alone_keeps_the_polled_power(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -100,7 +100,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Protocol_counts_and_test_mode_reach_the_hub(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -121,7 +121,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Firmware_upgrade_sends_the_bin_file_whole(string window)
         {
             string bin = Path.Combine(Path.GetTempPath(), "hub_fw_test.bin");
@@ -138,7 +138,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Data_save_writes_rows_of_the_polled_data(string window)
         {
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
@@ -157,7 +157,7 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Mistakes_the_handlers_check_send_nothing(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -177,32 +177,33 @@ namespace DALDELIX.Tests
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Panels_show_the_polled_values_in_the_captions_units(string window)
         {
             Connected(window, (form, hub, f) =>
             {
                 Get<ComboBox>(form, "Cmb_Cluster_Number").SelectedIndex = 1;
                 Get<ComboBox>(form, "Cmb_Cluster_Number1").SelectedIndex = 2;
+                Assert.True(Pump(() => f.M2S8_SOC != 0 && f.M3S1_Max_Cell != 0, 15000));
                 Pump(() => false, 1200);
                 Assert.Equal((f.SysAverageVol / 10.0).ToString("0.0") + "V", Text(form, "lab_Sys_Voltage"));
                 Assert.Equal((f.ChargeEnergy / 10.0).ToString("0.0") + "kWh", Text(form, "lab_ChargeEnergy"));
                 Assert.Equal(f.Cluster1_SOC.ToString(), Text(form, "lab_1_SOC"));
                 Assert.Equal((f.Cluster7_SumVol / 10.0).ToString("0.0"), Text(form, "lab_7_Voltage"));
-                Assert.Equal(f.M2S3_SOC.ToString(), Text(form, "lab_Slave3_SOC"));
+                Assert.Equal(f.M2S8_SOC.ToString(), Text(form, "lab_Slave8_SOC"));
                 Assert.Equal((f.M3_Vol / 10.0).ToString("0.0"), Text(form, "lab_M_Vol"));
                 Assert.Equal((f.M3S1_Max_Cell / 1000.0).ToString("0.000"), Text(form, "lab_S1_MVol"));
                 // cluster 7 has 9 modules: slave 8 is online, slave 9 is not
                 Get<ComboBox>(form, "Cmb_Cluster_Number").SelectedIndex = 6;
                 Get<ComboBox>(form, "Cmb_Cluster_Number1").SelectedIndex = 6;
-                Assert.True(Pump(() => Text(form, "lab_Master_SOC") == f.M7_SOC.ToString() && Text(form, "lab_S2_Cur") == (f.M7S2_Cur / 10.0).ToString("0.0"), 2000));
+                Assert.True(Pump(() => f.M7_SOC != 0 && Text(form, "lab_Master_SOC") == f.M7_SOC.ToString() && Text(form, "lab_S2_Cur") == (f.M7S2_Cur / 10.0).ToString("0.0"), 15000));
                 Assert.NotEqual(f.M2_SOC, f.M7_SOC);
                 Assert.Equal(Color.FromArgb(0x20, 0xB0, 0x20).ToArgb(), ((Bitmap)Get<PictureBox>(form, "Pb_Slave8_Online").Image).GetPixel(2, 2).ToArgb());
                 Assert.NotEqual(Color.FromArgb(0x20, 0xB0, 0x20).ToArgb(), ((Bitmap)Get<PictureBox>(form, "Pb_Slave9_Online").Image).GetPixel(2, 2).ToArgb());
             });
         }
 
-        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL")]
+        [Theory, InlineData("Form_Hub1"), InlineData("Form_Hub_UL"), InlineData("Form_Hub_EU")]
         public void Comm_indicator_turns_red_while_the_hub_is_silent_and_green_again(string window)
         {
             Connected(window, (form, hub, f) =>
@@ -213,6 +214,22 @@ namespace DALDELIX.Tests
                 Assert.True(Pump(() => Text(form, "lab_M_Vol") == "", 2000));
                 hub.Silent = false;
                 Assert.True(Pump(() => Indicator(form).G > Indicator(form).R, 10000));
+            });
+        }
+
+        [Fact]
+        public void EU_hub_address_and_cluster_ID_reach_the_hub_and_polling_follows_the_address()
+        {
+            Connected("Form_Hub_EU", (form, hub, f) =>
+            {
+                Get<ComboBox>(form, "Cmb_Cluster_ID").SelectedItem = "5";
+                Call(form, "button5_Click");
+                Assert.Equal(5, hub.ClusterId);
+                Get<ComboBox>(form, "comboBox_HubAddress").SelectedItem = "3";
+                Call(form, "button_SetAddr_Click");
+                Assert.Equal(3, hub.Id);
+                f.Boot_Version = 0;
+                Assert.True(Pump(() => f.Boot_Version != 0 && Text(form, "lab_Hub_ID") == "3", 15000));
             });
         }
     }

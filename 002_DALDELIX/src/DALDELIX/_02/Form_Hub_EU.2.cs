@@ -35,7 +35,7 @@ namespace DALDELIX._02
                 // request.
                 int n = Comm.BytesToRead;
                 byte[] buf1 = new byte[n];
-                Comm.Read(buf1, 0, n);
+                if (n > 0) Comm.Read(buf1, 0, n);
 
                 System.Threading.Thread.Sleep(10);
                 Read_Data(_ID, _Func_Code, _Addr, _data_len);
@@ -146,7 +146,7 @@ namespace DALDELIX._02
                 // next one. The read is skipped if the port has closed.
                 byte[] Msg = new byte[bytetoread];
                 {
-                    if (Comm.IsOpen)
+                    if (Comm.IsOpen && bytetoread > 0)
                     {
                         Comm.Read(Msg, 0, bytetoread);
                     }
@@ -187,7 +187,7 @@ namespace DALDELIX._02
                     
                     int n = Comm.BytesToRead;
                     byte[] buf1 = new byte[n];
-                    Comm.Read(buf1, 0, n);
+                    if (n > 0) Comm.Read(buf1, 0, n);
                     // If nothing arrived, buf1 is empty and indexing it throws. The empty catch
                     // then leaves the indicator red.
                     if (buf1[0] == 0X31 || buf1[0] == 0X32)
@@ -230,7 +230,7 @@ namespace DALDELIX._02
                     // Drain stale bytes so the reply count below belongs only to this write.
                     int n = Comm.BytesToRead;
                     byte[] buf1 = new byte[n];
-                    Comm.Read(buf1, 0, n);
+                    if (n > 0) Comm.Read(buf1, 0, n);
 
                     Listening = false;
                     Write_Data(_ID, _Func_Code, _Addr, _data_len, _Data);

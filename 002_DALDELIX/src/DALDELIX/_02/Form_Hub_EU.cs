@@ -30,7 +30,7 @@ namespace DALDELIX._02
         /// 255. An int stored here needs an explicit cast, and in an unchecked context that keeps
         /// only the low 8 bits: (byte)257 gives 1.
         /// </summary>
-        private byte ID_1 = 1;
+        private byte ID = 1;
         /// <summary>
         /// Holds 300 from the field initializer, which runs before the constructor body. ushort
         /// ranges 0 to 65535, and arithmetic on it yields int: num + 1 is the int 301, so storing a
