@@ -1,7 +1,7 @@
 #!/bin/bash
 # Stand-in launcher for the battery hub: socat pty pair, then HubSim on the stand-in's end.
 # Usage: stubs/hub.sh [N] [ID] [DIR]   (or env HUB_LINK, HUB_ID, HUB_DIR)
-#   program side /dev/ttyUSB<N> (default 90), stand-in side /dev/ttyUSB<N+1>, hub ID (default 1),
+#   program side /dev/ttyUSB<N> (default 90), stand-in side /dev/hubsim<N+1>, hub ID (default 1),
 #   DIR for ymodem.bin / boot.bin (default build/hub). Needs the build: dotnet build App.sln -c Release
 #   and gcc -shared -fPIC -O2 -o build/libptyshim.so stubs/ptyshim.c -ldl
 set -u
@@ -10,7 +10,7 @@ N=${1:-${HUB_LINK:-90}}
 ID=${2:-${HUB_ID:-1}}
 DIR=${3:-${HUB_DIR:-build/hub}}
 A=/dev/ttyUSB$N
-B=/dev/ttyUSB$((N + 1))
+B=/dev/hubsim$((N + 1))    # not a name SerialPort.GetPortNames lists, so the program offers only its own side
 EXE=stubs/HubSim/bin/Release/net48/HubSim.exe
 SHIM=$PWD/build/libptyshim.so
 for f in "$EXE" "$SHIM"; do
