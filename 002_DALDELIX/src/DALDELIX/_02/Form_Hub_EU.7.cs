@@ -24,12 +24,10 @@ namespace DALDELIX._02
         private int ReceiveCount = 0;
         private int ErrCount = 0;
         private int comm_err_cnt = 0;
-        private string[] language = new string[74];
 
         public Form_Hub_EU(string strPara1, string strPara2)
         {
             InitializeComponent();
-            language[71] = "Serial port closed!";
             timer1.Tick += timer1_Tick;
         }
 

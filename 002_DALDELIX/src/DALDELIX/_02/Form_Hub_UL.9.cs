@@ -25,7 +25,7 @@ namespace DALDELIX._02
         private int ErrCount = 0;
         private int comm_err_cnt = 0;
         private byte ID = 1;                // HUB地址
-        private string[] language = new string[74];
+        private string[] language = new string[language_number];
 
         public Form_Hub_UL(string strPara1, string strPara2)
         {
