@@ -333,17 +333,24 @@ namespace DALDELIX._02
         /// </summary>
         private void DataSend()
         {
-            while (Comm.IsOpen)
+            try
             {
-                Send_And_Disply_Aframe(ID, 3, 1, 41);
-                for (int c = 0; c < 7; c++)
+                while (Comm.IsOpen)
                 {
-                    short b = (short)(48 + 209 * c);
-                    Send_And_Disply_Aframe(ID, 3, b, 74);
-                    Send_And_Disply_Aframe(ID, 3, (short)(b + 79), 60);
-                    Send_And_Disply_Aframe(ID, 3, (short)(b + 144), 60);
+                    Send_And_Disply_Aframe(ID, 3, 1, 41);
+                    for (int c = 0; c < 7; c++)
+                    {
+                        short b = (short)(48 + 209 * c);
+                        Send_And_Disply_Aframe(ID, 3, b, 74);
+                        Send_And_Disply_Aframe(ID, 3, (short)(b + 79), 60);
+                        Send_And_Disply_Aframe(ID, 3, (short)(b + 144), 60);
+                    }
+                    Send_And_Disply_Aframe(ID, 3, 1830, 41);
                 }
-                Send_And_Disply_Aframe(ID, 3, 1830, 41);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗口已关闭
             }
         }
         #endregion

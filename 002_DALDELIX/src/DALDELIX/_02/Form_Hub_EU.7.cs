@@ -107,24 +107,31 @@ namespace DALDELIX._02
         /// </summary>
         private void DataSend()
         {
-            while (Comm.IsOpen)
+            try
             {
-                Send_And_Disply_Aframe(ID, 3, 1, 6);
-                Send_And_Disply_Aframe(ID, 3, 7, 10);
-                Send_And_Disply_Aframe(ID, 3, 17, 20);
-                Send_And_Disply_Aframe(ID, 3, 38, 4);
-                for (int c = 0; c < 7; c++)
-                    Send_And_Disply_Aframe(ID, 3, (short)(48 + 209 * c), 7);
-                int c1 = 0, c2 = 0;
-                this.Invoke(new MethodInvoker(() => { c1 = Cmb_Cluster_Number.SelectedIndex; c2 = Cmb_Cluster_Number1.SelectedIndex; }));
-                for (int c = 0; c < 7; c++)
+                while (Comm.IsOpen)
                 {
-                    if (c != c1 && c != c2)
-                        continue;
-                    for (int k = 0; k <= 14; k++)
-                        Send_And_Disply_Aframe(ID, 3, (short)(48 + 209 * c + 14 + 13 * k), 8);
+                    Send_And_Disply_Aframe(ID, 3, 1, 6);
+                    Send_And_Disply_Aframe(ID, 3, 7, 10);
+                    Send_And_Disply_Aframe(ID, 3, 17, 20);
+                    Send_And_Disply_Aframe(ID, 3, 38, 4);
+                    for (int c = 0; c < 7; c++)
+                        Send_And_Disply_Aframe(ID, 3, (short)(48 + 209 * c), 7);
+                    int c1 = 0, c2 = 0;
+                    this.Invoke(new MethodInvoker(() => { c1 = Cmb_Cluster_Number.SelectedIndex; c2 = Cmb_Cluster_Number1.SelectedIndex; }));
+                    for (int c = 0; c < 7; c++)
+                    {
+                        if (c != c1 && c != c2)
+                            continue;
+                        for (int k = 0; k <= 14; k++)
+                            Send_And_Disply_Aframe(ID, 3, (short)(48 + 209 * c + 14 + 13 * k), 8);
+                    }
+                    Send_And_Disply_Aframe(ID, 3, 1830, 41);
                 }
-                Send_And_Disply_Aframe(ID, 3, 1830, 41);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗口已关闭
             }
         }
 
