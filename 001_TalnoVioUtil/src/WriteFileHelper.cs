@@ -55,13 +55,16 @@ namespace TalnoVio.Util
                 }
                 else
                 {
-                    if (m_CacheDataList.ContainsKey(filePath))
-                        m_CacheDataList[filePath].Enqueue(data);
-                    else
+                    lock (cacheLockObj)
                     {
-                        queData = new ConcurrentQueue<byte[]>();
-                        queData.Enqueue(data);
-                        m_CacheDataList.Add(filePath, queData);
+                        if (m_CacheDataList.ContainsKey(filePath))
+                            m_CacheDataList[filePath].Enqueue(data);
+                        else
+                        {
+                            queData = new ConcurrentQueue<byte[]>();
+                            queData.Enqueue(data);
+                            m_CacheDataList.Add(filePath, queData);
+                        }
                     }
                 }
             }
@@ -93,12 +96,17 @@ namespace TalnoVio.Util
             {
                 try
                 {
-                    // The cache map is read and cleared without the lock, while WriteFile may add
-                    // to it at the same moment.
+                    // The cache map is swapped for an empty one under its own lock, so WriteFile
+                    // keeps adding to the new map while the old one is written.
                     if (m_CacheDataList.Count > 0)
                     {
-                        WriteFileData(m_CacheDataList);
-                        m_CacheDataList.Clear();
+                        Dictionary<string, ConcurrentQueue<byte[]>> cacheData;
+                        lock (cacheLockObj)
+                        {
+                            cacheData = m_CacheDataList;
+                            m_CacheDataList = new Dictionary<string, ConcurrentQueue<byte[]>>();
+                        }
+                        WriteFileData(cacheData);
                     }
                     else if (m_RecvDataList.Count > 0)
                     {
@@ -153,5 +161,6 @@ namespace TalnoVio.Util
             }
         }
         private static object lockObj = new object();
+        private static object cacheLockObj = new object();
     }
 }
