@@ -157,6 +157,11 @@ namespace DALDELIX._02
                         {
                             result = false;
                         }
+                        if (tmpreacv2[1] == 0x04 && tmpreacv2[2] == 0x55)
+                        {
+                            result = true;
+                            break;
+                        }
                     }
                     else if (recv.Length > 0 && tmpreacv[1] == 0x04 && tmpreacv[2] == 0x55)
                     {
@@ -208,6 +213,11 @@ namespace DALDELIX._02
                         if (iRetry == 2 && tmpreacv2[1] == 0x06 && tmpreacv2[2] != 0x55)
                         {
                             result = false;
+                        }
+                        if (tmpreacv2[1] == 0x06 && tmpreacv2[2] == 0x55)
+                        {
+                            result = true;
+                            break;
                         }
                     }
                     else if (recv.Length > 0 && tmpreacv[1] == 0X06 && tmpreacv[2] == 0x55)
@@ -513,7 +523,7 @@ namespace DALDELIX._02
         //roll back mcu
         public bool roolBackMCU()
         {
-            bool result = true;
+            bool result = false;
             byte[] bCommand = new byte[5];
             bCommand[0] = 0x3a;
             bCommand[1] = 0x02;
