@@ -180,7 +180,8 @@ namespace DALDELIX._02
             catch
             {
                 // Any exception in either pass ends up here, including a malformed line. The
-                // method then returns whatever firmware holds: null, or a partly filled buffer.
+                // method then returns null.
+                firmware = null;
                 MessageBox.Show("This file does not exist, please check the path of the firmware file");
             }
 
@@ -302,6 +303,7 @@ namespace DALDELIX._02
             }
             catch (Exception e)
             {
+                firmware = null;
                 MessageBox.Show("Hex File Format damaged!", "ERROR");
             }
 
