@@ -130,6 +130,10 @@ namespace DALRALIX_S_AGV {
                         if(iRetry == 2 && tmpreacv2[1] == 0x04 && tmpreacv2[2] != 0x55) {
                             result = false;
                         }
+                        if(tmpreacv2[1] == 0x04 && tmpreacv2[2] == 0x55) {
+                            result = true;
+                            break;
+                        }
                     }
                     else if(recv.Length > 0 && tmpreacv[1] == 0x04 && tmpreacv[2] == 0x55) {
                         result = true;
@@ -173,6 +177,10 @@ namespace DALRALIX_S_AGV {
                         tmpreacv2 = eraseEEromItem();
                         if(iRetry == 2 && tmpreacv2[1] == 0x06 && tmpreacv2[2] != 0x55) {
                             result = false;
+                        }
+                        if(tmpreacv2[1] == 0x06 && tmpreacv2[2] == 0x55) {
+                            result = true;
+                            break;
                         }
                     }
                     else if(recv.Length > 0 && tmpreacv[1] == 0X06 && tmpreacv[2] == 0x55) {
@@ -444,7 +452,7 @@ namespace DALRALIX_S_AGV {
         }
         //roll back mcu
         public  bool roolBackMCU() {
-            bool result = true;
+            bool result = false;
             byte[] bCommand = new byte[5];
             bCommand[0] = 0x3a;
             bCommand[1] = 0x02;
@@ -464,9 +472,9 @@ namespace DALRALIX_S_AGV {
                     byte[] tmpreacv = new byte[5];
                     tmpreacv[0] = 0x3a;
                     tmpreacv[1] = 0x02;
-                    bCommand[2] = 0x01;
-                    bCommand[3] = 0x01;
-                    bCommand[4] = BMU_BootloaderMethod.checkSum(bCommand);
+                    tmpreacv[2] = 0x01;
+                    tmpreacv[3] = 0x01;
+                    tmpreacv[4] = BMU_BootloaderMethod.checkSum(tmpreacv);
                     sComm.Write(tmpreacv,0,tmpreacv.Length);
                     byte[] tmpreact = new byte[4];
                     System.Threading.Thread.Sleep(100);
