@@ -99,9 +99,9 @@ namespace DALRALIX_S_AGV
 			catch(System.Exception)
 			{
 				// Any exception, such as a missing file or a line too short for Substring, shows
-				// this message. A failure in the first pass returns null, and one in the second
-				// returns a partly filled image.
+				// this message. A failure in either pass returns null.
 				System.Windows.Forms.MessageBox.Show("Hex File Format damaged!","ERROR");
+				b = null;
 			}
 			return b;
 		}
