@@ -115,6 +115,7 @@ namespace DALDELIX._02
                         {
                             if (DataEnd[3] == 'T')
                             {
+                                si = true;
                                 break;
                             }
                             else if (DataEnd[3] == 'F')
@@ -161,6 +162,7 @@ namespace DALDELIX._02
                         {
                             if (DataEnd[2] == 'T')
                             {
+                                si = true;
                                 break;
                             }
                             else if (DataEnd[2] == 'F')
@@ -265,6 +267,12 @@ namespace DALDELIX._02
                                 {
                                     Filelength -= Recordlen;
                                     strTemp = "";
+                                }
+                                else
+                                {
+                                    WriteLen--;
+                                    WriteIndex -= Recordlen;
+                                    fstream.Seek(-DataRecord.Length, System.IO.SeekOrigin.Current);
                                 }
                             }
                             if (Filelength <= 0)
