@@ -107,7 +107,10 @@ namespace DALDELIX._02
                         if (ergbyte[0] == ':' && ergbyte[1] == '1' && ergbyte[2] == 'M')
                         {
                             if (ergbyte[3] == 'T' )
+                            {
+                                ok = true;
                                 break;
+                            }
                             else if (ergbyte[3] == 'F')
                             {
                                 ok = false;
@@ -150,7 +153,10 @@ namespace DALDELIX._02
                         if (ergbyte[0] == ':' && ergbyte[1] == '1')
                         {
                             if (ergbyte[2] == 'T')
+                            {
+                                ok = true;
                                 break;
+                            }
                             else if (ergbyte[2] == 'F')
                             {
                                 ok = false;
@@ -246,6 +252,12 @@ namespace DALDELIX._02
                                 {
                                     FileSize = FileSize - SndSize;
                                     readdata = "";
+                                }
+                                else
+                                {
+                                    num--;
+                                    num1 -= SndSize;
+                                    file.Seek(-by.Length, SeekOrigin.Current);
                                 }
                             }
             	
