@@ -126,6 +126,18 @@ namespace DALDELIX.Tests
             File.Delete(hex);
         }
 
+        [Fact]
+        public void BootLoaders_RollbackUnanswered_ReturnFalse()
+        {
+            // Outside its bootloader the stand-in does not answer 0x3A commands.
+            using (var hub = new PtyHub())
+            using (var port = hub.Open())
+            {
+                Assert.False(new BootLoader(port).roolBackMCU());
+                Assert.False(new BMU_BootLoader(port).roolBackMCU());
+            }
+        }
+
         static byte[] Pattern(int n, int seed)
         {
             var b = new byte[n];

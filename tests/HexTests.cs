@@ -83,6 +83,21 @@ namespace DALDELIX.Tests
             Assert.Equal(new[] { message }, shown);
         }
 
+        [Theory]
+        [InlineData("Hex2Bin")]
+        [InlineData("CAN")]
+        [InlineData("BMU")]
+        public void Converters_TruncatedRecord_ReturnNull(string which)
+        {
+            // The record says 2 data bytes and holds 1: the sizing pass passes it, the copying pass fails.
+            File.WriteAllLines(hexPath, new[] { Rec(0, 0x0800, 0x01), ":02080400AA", ":00000001FF" });
+            byte[] image = new byte[1];
+            var shown = Dialogs.Answer(() => image = Run(which, hexPath));
+
+            Assert.Null(image);
+            Assert.Single(shown);
+        }
+
         [Fact]
         public void StrToToHexByte_IgnoresSpaces()
         {
