@@ -1,1470 +1,1051 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO.Ports;
+
 namespace DALDELIX._02
 {
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Threading.Tasks;
-    using System.Windows.Forms;
-
     public partial class Form_Hub_UL : Form
     {
-        #region InitializeComponent — Parallel Data tab
-
-        private void InitializeComponentPart3()
+        /// <summary>
+        /// Creates every control and suspends layout before InitializeComponentPart2 through Part7
+        /// run.
+        /// </summary>
+        private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DALDELIX._02.Form_Hub_UL));
-            // 
-            // tabPage2
-            // 
-            this.tabPage2.Controls.Add(this.checkBox_query);
-            this.tabPage2.Controls.Add(this.label_Battery_Number);
-            this.tabPage2.Controls.Add(this.Cmb_Cluster_Number);
-            this.tabPage2.Controls.Add(this.groupBox3);
-            this.tabPage2.Controls.Add(this.groupBox4);
-            this.tabPage2.Controls.Add(this.groupBox5);
-            this.tabPage2.Controls.Add(this.groupBox104);
-            this.tabPage2.Controls.Add(this.groupBox);
-            this.tabPage2.Controls.Add(this.groupBox107);
-            this.tabPage2.Controls.Add(this.groupBox106);
-            this.tabPage2.Controls.Add(this.groupBox105);
-            this.tabPage2.Controls.Add(this.groupBox94);
-            this.tabPage2.Controls.Add(this.groupBox96);
-            this.tabPage2.Controls.Add(this.groupBox97);
-            this.tabPage2.Controls.Add(this.groupBox98);
-            this.tabPage2.Controls.Add(this.groupBox100);
-            this.tabPage2.Controls.Add(this.groupBox101);
-            this.tabPage2.Controls.Add(this.groupBox102);
-            this.tabPage2.Location = new System.Drawing.Point(4, 25);
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(1256, 601);
-            this.tabPage2.TabIndex = 1;
-            this.tabPage2.Text = "Parallel Data";
-            this.tabPage2.UseVisualStyleBackColor = true;
-            // 
-            // checkBox_query
-            // 
-            this.checkBox_query.AutoSize = true;
-            this.checkBox_query.Checked = true;
-            this.checkBox_query.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox_query.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.checkBox_query.Location = new System.Drawing.Point(227, 25);
-            this.checkBox_query.Name = "checkBox_query";
-            this.checkBox_query.Size = new System.Drawing.Size(66, 20);
-            this.checkBox_query.TabIndex = 254;
-            this.checkBox_query.Text = "Query";
-            this.checkBox_query.UseVisualStyleBackColor = true;
-            this.checkBox_query.Visible = false;
-            // 
-            // label_Battery_Number
-            // 
-            this.label_Battery_Number.AutoSize = true;
-            this.label_Battery_Number.Location = new System.Drawing.Point(10, 24);
-            this.label_Battery_Number.Name = "label_Battery_Number";
-            this.label_Battery_Number.Size = new System.Drawing.Size(93, 16);
-            this.label_Battery_Number.TabIndex = 253;
-            this.label_Battery_Number.Text = "Cluster Num.:";
-            // 
-            // Cmb_Cluster_Number
-            // 
-            this.Cmb_Cluster_Number.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Cmb_Cluster_Number.FormattingEnabled = true;
-            this.Cmb_Cluster_Number.Location = new System.Drawing.Point(113, 21);
-            this.Cmb_Cluster_Number.Name = "Cmb_Cluster_Number";
-            this.Cmb_Cluster_Number.Size = new System.Drawing.Size(88, 24);
-            this.Cmb_Cluster_Number.TabIndex = 252;
-            // 
-            // groupBox3
-            // 
-            this.groupBox3.Controls.Add(this.Pb_Slave10_Fuse);
-            this.groupBox3.Controls.Add(this.label12);
-            this.groupBox3.Controls.Add(this.Pb_Slave10_DMos);
-            this.groupBox3.Controls.Add(this.label67);
-            this.groupBox3.Controls.Add(this.Pb_Slave10_RelayState);
-            this.groupBox3.Controls.Add(this.label68);
-            this.groupBox3.Controls.Add(this.Pb_Slave10_CMos);
-            this.groupBox3.Controls.Add(this.Pb_Slave10_Online);
-            this.groupBox3.Controls.Add(this.label69);
-            this.groupBox3.Controls.Add(this.label70);
-            this.groupBox3.Controls.Add(this.pb_Slave10_SOC);
-            this.groupBox3.Controls.Add(this.pictureBox6);
-            this.groupBox3.Controls.Add(this.lab_Slave10_SOC);
-            this.groupBox3.Location = new System.Drawing.Point(5, 421);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(200, 169);
-            this.groupBox3.TabIndex = 29;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Slave10";
-            // 
-            // Pb_Slave10_Fuse
-            // 
-            this.Pb_Slave10_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave10_Fuse.Image")));
-            this.Pb_Slave10_Fuse.Location = new System.Drawing.Point(111, 142);
-            this.Pb_Slave10_Fuse.Name = "Pb_Slave10_Fuse";
-            this.Pb_Slave10_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave10_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave10_Fuse.TabIndex = 296;
-            this.Pb_Slave10_Fuse.TabStop = false;
-            // 
-            // label12
-            // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(7, 146);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(81, 16);
-            this.label12.TabIndex = 295;
-            this.label12.Text = "Fuse_State";
-            // 
-            // Pb_Slave10_DMos
-            // 
-            this.Pb_Slave10_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave10_DMos.Image")));
-            this.Pb_Slave10_DMos.Location = new System.Drawing.Point(112, 113);
-            this.Pb_Slave10_DMos.Name = "Pb_Slave10_DMos";
-            this.Pb_Slave10_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave10_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave10_DMos.TabIndex = 294;
-            this.Pb_Slave10_DMos.TabStop = false;
-            // 
-            // label67
-            // 
-            this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(5, 27);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(90, 16);
-            this.label67.TabIndex = 293;
-            this.label67.Text = "Online_State";
-            // 
-            // Pb_Slave10_RelayState
-            // 
-            this.Pb_Slave10_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave10_RelayState.Image")));
-            this.Pb_Slave10_RelayState.Location = new System.Drawing.Point(112, 53);
-            this.Pb_Slave10_RelayState.Name = "Pb_Slave10_RelayState";
-            this.Pb_Slave10_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave10_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave10_RelayState.TabIndex = 292;
-            this.Pb_Slave10_RelayState.TabStop = false;
-            // 
-            // label68
-            // 
-            this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(5, 87);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(89, 16);
-            this.label68.TabIndex = 291;
-            this.label68.Text = "Charge_Mos";
-            // 
-            // Pb_Slave10_CMos
-            // 
-            this.Pb_Slave10_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave10_CMos.Image")));
-            this.Pb_Slave10_CMos.Location = new System.Drawing.Point(112, 83);
-            this.Pb_Slave10_CMos.Name = "Pb_Slave10_CMos";
-            this.Pb_Slave10_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave10_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave10_CMos.TabIndex = 289;
-            this.Pb_Slave10_CMos.TabStop = false;
-            // 
-            // Pb_Slave10_Online
-            // 
-            this.Pb_Slave10_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave10_Online.Image")));
-            this.Pb_Slave10_Online.Location = new System.Drawing.Point(112, 23);
-            this.Pb_Slave10_Online.Name = "Pb_Slave10_Online";
-            this.Pb_Slave10_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave10_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave10_Online.TabIndex = 290;
-            this.Pb_Slave10_Online.TabStop = false;
-            // 
-            // label69
-            // 
-            this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(5, 117);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(106, 16);
-            this.label69.TabIndex = 287;
-            this.label69.Text = "Discharge_Mos";
-            // 
-            // label70
-            // 
-            this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(5, 57);
-            this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(70, 16);
-            this.label70.TabIndex = 288;
-            this.label70.Text = "Contactor";
-            // 
-            // pb_Slave10_SOC
-            // 
-            this.pb_Slave10_SOC.Location = new System.Drawing.Point(151, 40);
-            this.pb_Slave10_SOC.Name = "pb_Slave10_SOC";
-            this.pb_Slave10_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave10_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave10_SOC.TabIndex = 224;
-            this.pb_Slave10_SOC.TabStop = false;
-            // 
-            // pictureBox6
-            // 
-            this.pictureBox6.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox6.Image")));
-            this.pictureBox6.Location = new System.Drawing.Point(140, 27);
-            this.pictureBox6.Name = "pictureBox6";
-            this.pictureBox6.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox6.TabIndex = 223;
-            this.pictureBox6.TabStop = false;
-            // 
-            // lab_Slave10_SOC
-            // 
-            this.lab_Slave10_SOC.AutoSize = true;
-            this.lab_Slave10_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave10_SOC.Location = new System.Drawing.Point(148, 14);
-            this.lab_Slave10_SOC.Name = "lab_Slave10_SOC";
-            this.lab_Slave10_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave10_SOC.TabIndex = 64;
-            this.lab_Slave10_SOC.Text = "0";
-            // 
-            // groupBox4
-            // 
-            this.groupBox4.Controls.Add(this.Pb_Master_Fuse);
-            this.groupBox4.Controls.Add(this.label3);
-            this.groupBox4.Controls.Add(this.Pb_Master_DMos);
-            this.groupBox4.Controls.Add(this.label29);
-            this.groupBox4.Controls.Add(this.Pb_Master_RelayState);
-            this.groupBox4.Controls.Add(this.label60);
-            this.groupBox4.Controls.Add(this.Pb_Master_CMos);
-            this.groupBox4.Controls.Add(this.Pb_Master_Online);
-            this.groupBox4.Controls.Add(this.label74);
-            this.groupBox4.Controls.Add(this.label75);
-            this.groupBox4.Controls.Add(this.pb_Master_SOC);
-            this.groupBox4.Controls.Add(this.pictureBox10);
-            this.groupBox4.Controls.Add(this.lab_Master_SOC);
-            this.groupBox4.Location = new System.Drawing.Point(6, 80);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(200, 169);
-            this.groupBox4.TabIndex = 31;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Master";
-            // 
-            // Pb_Master_Fuse
-            // 
-            this.Pb_Master_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Master_Fuse.Image")));
-            this.Pb_Master_Fuse.Location = new System.Drawing.Point(111, 142);
-            this.Pb_Master_Fuse.Name = "Pb_Master_Fuse";
-            this.Pb_Master_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Master_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Master_Fuse.TabIndex = 288;
-            this.Pb_Master_Fuse.TabStop = false;
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(6, 146);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(81, 16);
-            this.label3.TabIndex = 287;
-            this.label3.Text = "Fuse_State";
-            // 
-            // Pb_Master_DMos
-            // 
-            this.Pb_Master_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Master_DMos.Image")));
-            this.Pb_Master_DMos.Location = new System.Drawing.Point(111, 111);
-            this.Pb_Master_DMos.Name = "Pb_Master_DMos";
-            this.Pb_Master_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Master_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Master_DMos.TabIndex = 286;
-            this.Pb_Master_DMos.TabStop = false;
-            // 
-            // label29
-            // 
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(6, 25);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(90, 16);
-            this.label29.TabIndex = 285;
-            this.label29.Text = "Online_State";
-            // 
-            // Pb_Master_RelayState
-            // 
-            this.Pb_Master_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Master_RelayState.Image")));
-            this.Pb_Master_RelayState.Location = new System.Drawing.Point(111, 51);
-            this.Pb_Master_RelayState.Name = "Pb_Master_RelayState";
-            this.Pb_Master_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Master_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Master_RelayState.TabIndex = 284;
-            this.Pb_Master_RelayState.TabStop = false;
-            // 
-            // label60
-            // 
-            this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(6, 85);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(89, 16);
-            this.label60.TabIndex = 283;
-            this.label60.Text = "Charge_Mos";
-            // 
-            // Pb_Master_CMos
-            // 
-            this.Pb_Master_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Master_CMos.Image")));
-            this.Pb_Master_CMos.Location = new System.Drawing.Point(111, 81);
-            this.Pb_Master_CMos.Name = "Pb_Master_CMos";
-            this.Pb_Master_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Master_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Master_CMos.TabIndex = 281;
-            this.Pb_Master_CMos.TabStop = false;
-            // 
-            // Pb_Master_Online
-            // 
-            this.Pb_Master_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Master_Online.Image")));
-            this.Pb_Master_Online.Location = new System.Drawing.Point(111, 21);
-            this.Pb_Master_Online.Name = "Pb_Master_Online";
-            this.Pb_Master_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Master_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Master_Online.TabIndex = 282;
-            this.Pb_Master_Online.TabStop = false;
-            // 
-            // label74
-            // 
-            this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(6, 115);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(106, 16);
-            this.label74.TabIndex = 279;
-            this.label74.Text = "Discharge_Mos";
-            // 
-            // label75
-            // 
-            this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(6, 55);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(70, 16);
-            this.label75.TabIndex = 280;
-            this.label75.Text = "Contactor";
-            // 
-            // pb_Master_SOC
-            // 
-            this.pb_Master_SOC.Location = new System.Drawing.Point(150, 38);
-            this.pb_Master_SOC.Name = "pb_Master_SOC";
-            this.pb_Master_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Master_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Master_SOC.TabIndex = 224;
-            this.pb_Master_SOC.TabStop = false;
-            // 
-            // pictureBox10
-            // 
-            this.pictureBox10.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox10.Image")));
-            this.pictureBox10.Location = new System.Drawing.Point(139, 25);
-            this.pictureBox10.Name = "pictureBox10";
-            this.pictureBox10.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox10.TabIndex = 223;
-            this.pictureBox10.TabStop = false;
-            // 
-            // lab_Master_SOC
-            // 
-            this.lab_Master_SOC.AutoSize = true;
-            this.lab_Master_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Master_SOC.Location = new System.Drawing.Point(147, 10);
-            this.lab_Master_SOC.Name = "lab_Master_SOC";
-            this.lab_Master_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Master_SOC.TabIndex = 64;
-            this.lab_Master_SOC.Text = "0";
-            // 
-            // groupBox5
-            // 
-            this.groupBox5.Controls.Add(this.Pb_Slave5_Fuse);
-            this.groupBox5.Controls.Add(this.label9);
-            this.groupBox5.Controls.Add(this.Pb_Slave5_DMos);
-            this.groupBox5.Controls.Add(this.label63);
-            this.groupBox5.Controls.Add(this.Pb_Slave5_RelayState);
-            this.groupBox5.Controls.Add(this.label64);
-            this.groupBox5.Controls.Add(this.Pb_Slave5_CMos);
-            this.groupBox5.Controls.Add(this.Pb_Slave5_Online);
-            this.groupBox5.Controls.Add(this.label65);
-            this.groupBox5.Controls.Add(this.label66);
-            this.groupBox5.Controls.Add(this.pb_Slave5_SOC);
-            this.groupBox5.Controls.Add(this.pictureBox14);
-            this.groupBox5.Controls.Add(this.lab_Slave5_SOC);
-            this.groupBox5.Location = new System.Drawing.Point(4, 250);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(200, 169);
-            this.groupBox5.TabIndex = 30;
-            this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "Slave5";
-            // 
-            // Pb_Slave5_Fuse
-            // 
-            this.Pb_Slave5_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave5_Fuse.Image")));
-            this.Pb_Slave5_Fuse.Location = new System.Drawing.Point(112, 142);
-            this.Pb_Slave5_Fuse.Name = "Pb_Slave5_Fuse";
-            this.Pb_Slave5_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave5_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave5_Fuse.TabIndex = 296;
-            this.Pb_Slave5_Fuse.TabStop = false;
-            // 
-            // label9
-            // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(8, 146);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(81, 16);
-            this.label9.TabIndex = 295;
-            this.label9.Text = "Fuse_State";
-            // 
-            // Pb_Slave5_DMos
-            // 
-            this.Pb_Slave5_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave5_DMos.Image")));
-            this.Pb_Slave5_DMos.Location = new System.Drawing.Point(112, 116);
-            this.Pb_Slave5_DMos.Name = "Pb_Slave5_DMos";
-            this.Pb_Slave5_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave5_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave5_DMos.TabIndex = 294;
-            this.Pb_Slave5_DMos.TabStop = false;
-            // 
-            // label63
-            // 
-            this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(5, 32);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(90, 16);
-            this.label63.TabIndex = 293;
-            this.label63.Text = "Online_State";
-            // 
-            // Pb_Slave5_RelayState
-            // 
-            this.Pb_Slave5_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave5_RelayState.Image")));
-            this.Pb_Slave5_RelayState.Location = new System.Drawing.Point(112, 56);
-            this.Pb_Slave5_RelayState.Name = "Pb_Slave5_RelayState";
-            this.Pb_Slave5_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave5_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave5_RelayState.TabIndex = 292;
-            this.Pb_Slave5_RelayState.TabStop = false;
-            // 
-            // label64
-            // 
-            this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(5, 92);
-            this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(89, 16);
-            this.label64.TabIndex = 291;
-            this.label64.Text = "Charge_Mos";
-            // 
-            // Pb_Slave5_CMos
-            // 
-            this.Pb_Slave5_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave5_CMos.Image")));
-            this.Pb_Slave5_CMos.Location = new System.Drawing.Point(112, 86);
-            this.Pb_Slave5_CMos.Name = "Pb_Slave5_CMos";
-            this.Pb_Slave5_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave5_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave5_CMos.TabIndex = 289;
-            this.Pb_Slave5_CMos.TabStop = false;
-            // 
-            // Pb_Slave5_Online
-            // 
-            this.Pb_Slave5_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave5_Online.Image")));
-            this.Pb_Slave5_Online.Location = new System.Drawing.Point(112, 26);
-            this.Pb_Slave5_Online.Name = "Pb_Slave5_Online";
-            this.Pb_Slave5_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave5_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave5_Online.TabIndex = 290;
-            this.Pb_Slave5_Online.TabStop = false;
-            // 
-            // label65
-            // 
-            this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(5, 122);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(106, 16);
-            this.label65.TabIndex = 287;
-            this.label65.Text = "Discharge_Mos";
-            // 
-            // label66
-            // 
-            this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(5, 62);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(70, 16);
-            this.label66.TabIndex = 288;
-            this.label66.Text = "Contactor";
-            // 
-            // pb_Slave5_SOC
-            // 
-            this.pb_Slave5_SOC.Location = new System.Drawing.Point(152, 45);
-            this.pb_Slave5_SOC.Name = "pb_Slave5_SOC";
-            this.pb_Slave5_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave5_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave5_SOC.TabIndex = 224;
-            this.pb_Slave5_SOC.TabStop = false;
-            // 
-            // pictureBox14
-            // 
-            this.pictureBox14.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox14.Image")));
-            this.pictureBox14.Location = new System.Drawing.Point(141, 32);
-            this.pictureBox14.Name = "pictureBox14";
-            this.pictureBox14.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox14.TabIndex = 223;
-            this.pictureBox14.TabStop = false;
-            // 
-            // lab_Slave5_SOC
-            // 
-            this.lab_Slave5_SOC.AutoSize = true;
-            this.lab_Slave5_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave5_SOC.Location = new System.Drawing.Point(149, 18);
-            this.lab_Slave5_SOC.Name = "lab_Slave5_SOC";
-            this.lab_Slave5_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave5_SOC.TabIndex = 64;
-            this.lab_Slave5_SOC.Text = "0";
-            // 
-            // groupBox104
-            // 
-            this.groupBox104.Controls.Add(this.Pb_Slave13_Fuse);
-            this.groupBox104.Controls.Add(this.label100);
-            this.groupBox104.Controls.Add(this.Pb_Slave13_DMos);
-            this.groupBox104.Controls.Add(this.label81);
-            this.groupBox104.Controls.Add(this.Pb_Slave13_RelayState);
-            this.groupBox104.Controls.Add(this.label82);
-            this.groupBox104.Controls.Add(this.Pb_Slave13_CMos);
-            this.groupBox104.Controls.Add(this.Pb_Slave13_Online);
-            this.groupBox104.Controls.Add(this.label83);
-            this.groupBox104.Controls.Add(this.label84);
-            this.groupBox104.Controls.Add(this.pb_Slave13_SOC);
-            this.groupBox104.Controls.Add(this.pictureBox159);
-            this.groupBox104.Controls.Add(this.lab_Slave13_SOC);
-            this.groupBox104.Location = new System.Drawing.Point(785, 421);
-            this.groupBox104.Name = "groupBox104";
-            this.groupBox104.Size = new System.Drawing.Size(200, 169);
-            this.groupBox104.TabIndex = 16;
-            this.groupBox104.TabStop = false;
-            this.groupBox104.Text = "Slave13";
-            // 
-            // Pb_Slave13_Fuse
-            // 
-            this.Pb_Slave13_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave13_Fuse.Image")));
-            this.Pb_Slave13_Fuse.Location = new System.Drawing.Point(118, 142);
-            this.Pb_Slave13_Fuse.Name = "Pb_Slave13_Fuse";
-            this.Pb_Slave13_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave13_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave13_Fuse.TabIndex = 296;
-            this.Pb_Slave13_Fuse.TabStop = false;
-            // 
-            // label100
-            // 
-            this.label100.AutoSize = true;
-            this.label100.Location = new System.Drawing.Point(8, 146);
-            this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(81, 16);
-            this.label100.TabIndex = 295;
-            this.label100.Text = "Fuse_State";
-            // 
-            // Pb_Slave13_DMos
-            // 
-            this.Pb_Slave13_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave13_DMos.Image")));
-            this.Pb_Slave13_DMos.Location = new System.Drawing.Point(118, 111);
-            this.Pb_Slave13_DMos.Name = "Pb_Slave13_DMos";
-            this.Pb_Slave13_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave13_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave13_DMos.TabIndex = 294;
-            this.Pb_Slave13_DMos.TabStop = false;
-            // 
-            // label81
-            // 
-            this.label81.AutoSize = true;
-            this.label81.Location = new System.Drawing.Point(8, 27);
-            this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(90, 16);
-            this.label81.TabIndex = 293;
-            this.label81.Text = "Online_State";
-            // 
-            // Pb_Slave13_RelayState
-            // 
-            this.Pb_Slave13_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave13_RelayState.Image")));
-            this.Pb_Slave13_RelayState.Location = new System.Drawing.Point(118, 51);
-            this.Pb_Slave13_RelayState.Name = "Pb_Slave13_RelayState";
-            this.Pb_Slave13_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave13_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave13_RelayState.TabIndex = 292;
-            this.Pb_Slave13_RelayState.TabStop = false;
-            // 
-            // label82
-            // 
-            this.label82.AutoSize = true;
-            this.label82.Location = new System.Drawing.Point(8, 87);
-            this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(89, 16);
-            this.label82.TabIndex = 291;
-            this.label82.Text = "Charge_Mos";
-            // 
-            // Pb_Slave13_CMos
-            // 
-            this.Pb_Slave13_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave13_CMos.Image")));
-            this.Pb_Slave13_CMos.Location = new System.Drawing.Point(118, 81);
-            this.Pb_Slave13_CMos.Name = "Pb_Slave13_CMos";
-            this.Pb_Slave13_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave13_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave13_CMos.TabIndex = 289;
-            this.Pb_Slave13_CMos.TabStop = false;
-            // 
-            // Pb_Slave13_Online
-            // 
-            this.Pb_Slave13_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave13_Online.Image")));
-            this.Pb_Slave13_Online.Location = new System.Drawing.Point(118, 21);
-            this.Pb_Slave13_Online.Name = "Pb_Slave13_Online";
-            this.Pb_Slave13_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave13_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave13_Online.TabIndex = 290;
-            this.Pb_Slave13_Online.TabStop = false;
-            // 
-            // label83
-            // 
-            this.label83.AutoSize = true;
-            this.label83.Location = new System.Drawing.Point(8, 117);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(106, 16);
-            this.label83.TabIndex = 287;
-            this.label83.Text = "Discharge_Mos";
-            // 
-            // label84
-            // 
-            this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(8, 57);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(70, 16);
-            this.label84.TabIndex = 288;
-            this.label84.Text = "Contactor";
-            // 
-            // pb_Slave13_SOC
-            // 
-            this.pb_Slave13_SOC.Location = new System.Drawing.Point(155, 40);
-            this.pb_Slave13_SOC.Name = "pb_Slave13_SOC";
-            this.pb_Slave13_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave13_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave13_SOC.TabIndex = 224;
-            this.pb_Slave13_SOC.TabStop = false;
-            // 
-            // pictureBox159
-            // 
-            this.pictureBox159.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox159.Image")));
-            this.pictureBox159.Location = new System.Drawing.Point(143, 27);
-            this.pictureBox159.Name = "pictureBox159";
-            this.pictureBox159.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox159.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox159.TabIndex = 223;
-            this.pictureBox159.TabStop = false;
-            // 
-            // lab_Slave13_SOC
-            // 
-            this.lab_Slave13_SOC.AutoSize = true;
-            this.lab_Slave13_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave13_SOC.Location = new System.Drawing.Point(152, 14);
-            this.lab_Slave13_SOC.Name = "lab_Slave13_SOC";
-            this.lab_Slave13_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave13_SOC.TabIndex = 64;
-            this.lab_Slave13_SOC.Text = "0";
-            // 
-            // groupBox
-            // 
-            this.groupBox.Controls.Add(this.Pb_Slave3_Fuse);
-            this.groupBox.Controls.Add(this.label22);
-            this.groupBox.Controls.Add(this.Pb_Slave3_DMos);
-            this.groupBox.Controls.Add(this.label38);
-            this.groupBox.Controls.Add(this.Pb_Slave3_RelayState);
-            this.groupBox.Controls.Add(this.label39);
-            this.groupBox.Controls.Add(this.Pb_Slave3_CMos);
-            this.groupBox.Controls.Add(this.Pb_Slave3_Online);
-            this.groupBox.Controls.Add(this.label40);
-            this.groupBox.Controls.Add(this.label41);
-            this.groupBox.Controls.Add(this.pb_Slave3_SOC);
-            this.groupBox.Controls.Add(this.pictureBox105);
-            this.groupBox.Controls.Add(this.lab_Slave3_SOC);
-            this.groupBox.Location = new System.Drawing.Point(787, 80);
-            this.groupBox.Name = "groupBox";
-            this.groupBox.Size = new System.Drawing.Size(201, 169);
-            this.groupBox.TabIndex = 26;
-            this.groupBox.TabStop = false;
-            this.groupBox.Text = "Slave3";
-            // 
-            // Pb_Slave3_Fuse
-            // 
-            this.Pb_Slave3_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave3_Fuse.Image")));
-            this.Pb_Slave3_Fuse.Location = new System.Drawing.Point(116, 138);
-            this.Pb_Slave3_Fuse.Name = "Pb_Slave3_Fuse";
-            this.Pb_Slave3_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave3_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave3_Fuse.TabIndex = 296;
-            this.Pb_Slave3_Fuse.TabStop = false;
-            // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(6, 142);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(81, 16);
-            this.label22.TabIndex = 295;
-            this.label22.Text = "Fuse_State";
-            // 
-            // Pb_Slave3_DMos
-            // 
-            this.Pb_Slave3_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave3_DMos.Image")));
-            this.Pb_Slave3_DMos.Location = new System.Drawing.Point(116, 109);
-            this.Pb_Slave3_DMos.Name = "Pb_Slave3_DMos";
-            this.Pb_Slave3_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave3_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave3_DMos.TabIndex = 294;
-            this.Pb_Slave3_DMos.TabStop = false;
-            // 
-            // label38
-            // 
-            this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(6, 25);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(90, 16);
-            this.label38.TabIndex = 293;
-            this.label38.Text = "Online_State";
-            // 
-            // Pb_Slave3_RelayState
-            // 
-            this.Pb_Slave3_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave3_RelayState.Image")));
-            this.Pb_Slave3_RelayState.Location = new System.Drawing.Point(116, 49);
-            this.Pb_Slave3_RelayState.Name = "Pb_Slave3_RelayState";
-            this.Pb_Slave3_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave3_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave3_RelayState.TabIndex = 292;
-            this.Pb_Slave3_RelayState.TabStop = false;
-            // 
-            // label39
-            // 
-            this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(6, 85);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(89, 16);
-            this.label39.TabIndex = 291;
-            this.label39.Text = "Charge_Mos";
-            // 
-            // Pb_Slave3_CMos
-            // 
-            this.Pb_Slave3_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave3_CMos.Image")));
-            this.Pb_Slave3_CMos.Location = new System.Drawing.Point(116, 79);
-            this.Pb_Slave3_CMos.Name = "Pb_Slave3_CMos";
-            this.Pb_Slave3_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave3_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave3_CMos.TabIndex = 289;
-            this.Pb_Slave3_CMos.TabStop = false;
-            // 
-            // Pb_Slave3_Online
-            // 
-            this.Pb_Slave3_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave3_Online.Image")));
-            this.Pb_Slave3_Online.Location = new System.Drawing.Point(116, 19);
-            this.Pb_Slave3_Online.Name = "Pb_Slave3_Online";
-            this.Pb_Slave3_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave3_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave3_Online.TabIndex = 290;
-            this.Pb_Slave3_Online.TabStop = false;
-            // 
-            // label40
-            // 
-            this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(6, 115);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(106, 16);
-            this.label40.TabIndex = 287;
-            this.label40.Text = "Discharge_Mos";
-            // 
-            // label41
-            // 
-            this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(6, 55);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(70, 16);
-            this.label41.TabIndex = 288;
-            this.label41.Text = "Contactor";
-            // 
-            // pb_Slave3_SOC
-            // 
-            this.pb_Slave3_SOC.Location = new System.Drawing.Point(153, 38);
-            this.pb_Slave3_SOC.Name = "pb_Slave3_SOC";
-            this.pb_Slave3_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave3_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave3_SOC.TabIndex = 224;
-            this.pb_Slave3_SOC.TabStop = false;
-            // 
-            // pictureBox105
-            // 
-            this.pictureBox105.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox105.Image")));
-            this.pictureBox105.Location = new System.Drawing.Point(141, 24);
-            this.pictureBox105.Name = "pictureBox105";
-            this.pictureBox105.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox105.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox105.TabIndex = 223;
-            this.pictureBox105.TabStop = false;
-            // 
-            // lab_Slave3_SOC
-            // 
-            this.lab_Slave3_SOC.AutoSize = true;
-            this.lab_Slave3_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave3_SOC.Location = new System.Drawing.Point(145, 10);
-            this.lab_Slave3_SOC.Name = "lab_Slave3_SOC";
-            this.lab_Slave3_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave3_SOC.TabIndex = 64;
-            this.lab_Slave3_SOC.Text = "0";
-            // 
-            // groupBox107
-            // 
-            this.groupBox107.Controls.Add(this.Pb_Slave12_Fuse);
-            this.groupBox107.Controls.Add(this.label101);
-            this.groupBox107.Controls.Add(this.Pb_Slave12_DMos);
-            this.groupBox107.Controls.Add(this.label77);
-            this.groupBox107.Controls.Add(this.Pb_Slave12_RelayState);
-            this.groupBox107.Controls.Add(this.label78);
-            this.groupBox107.Controls.Add(this.Pb_Slave12_CMos);
-            this.groupBox107.Controls.Add(this.Pb_Slave12_Online);
-            this.groupBox107.Controls.Add(this.label79);
-            this.groupBox107.Controls.Add(this.label80);
-            this.groupBox107.Controls.Add(this.pb_Slave12_SOC);
-            this.groupBox107.Controls.Add(this.pictureBox157);
-            this.groupBox107.Controls.Add(this.lab_Slave12_SOC);
-            this.groupBox107.Location = new System.Drawing.Point(525, 421);
-            this.groupBox107.Name = "groupBox107";
-            this.groupBox107.Size = new System.Drawing.Size(200, 169);
-            this.groupBox107.TabIndex = 17;
-            this.groupBox107.TabStop = false;
-            this.groupBox107.Text = "Slave12";
-            // 
-            // Pb_Slave12_Fuse
-            // 
-            this.Pb_Slave12_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave12_Fuse.Image")));
-            this.Pb_Slave12_Fuse.Location = new System.Drawing.Point(117, 142);
-            this.Pb_Slave12_Fuse.Name = "Pb_Slave12_Fuse";
-            this.Pb_Slave12_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave12_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave12_Fuse.TabIndex = 296;
-            this.Pb_Slave12_Fuse.TabStop = false;
-            // 
-            // label101
-            // 
-            this.label101.AutoSize = true;
-            this.label101.Location = new System.Drawing.Point(6, 146);
-            this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(81, 16);
-            this.label101.TabIndex = 295;
-            this.label101.Text = "Fuse_State";
-            // 
-            // Pb_Slave12_DMos
-            // 
-            this.Pb_Slave12_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave12_DMos.Image")));
-            this.Pb_Slave12_DMos.Location = new System.Drawing.Point(117, 113);
-            this.Pb_Slave12_DMos.Name = "Pb_Slave12_DMos";
-            this.Pb_Slave12_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave12_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave12_DMos.TabIndex = 294;
-            this.Pb_Slave12_DMos.TabStop = false;
-            // 
-            // label77
-            // 
-            this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(6, 27);
-            this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(90, 16);
-            this.label77.TabIndex = 293;
-            this.label77.Text = "Online_State";
-            // 
-            // Pb_Slave12_RelayState
-            // 
-            this.Pb_Slave12_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave12_RelayState.Image")));
-            this.Pb_Slave12_RelayState.Location = new System.Drawing.Point(117, 53);
-            this.Pb_Slave12_RelayState.Name = "Pb_Slave12_RelayState";
-            this.Pb_Slave12_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave12_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave12_RelayState.TabIndex = 292;
-            this.Pb_Slave12_RelayState.TabStop = false;
-            // 
-            // label78
-            // 
-            this.label78.AutoSize = true;
-            this.label78.Location = new System.Drawing.Point(6, 87);
-            this.label78.Name = "label78";
-            this.label78.Size = new System.Drawing.Size(89, 16);
-            this.label78.TabIndex = 291;
-            this.label78.Text = "Charge_Mos";
-            // 
-            // Pb_Slave12_CMos
-            // 
-            this.Pb_Slave12_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave12_CMos.Image")));
-            this.Pb_Slave12_CMos.Location = new System.Drawing.Point(117, 83);
-            this.Pb_Slave12_CMos.Name = "Pb_Slave12_CMos";
-            this.Pb_Slave12_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave12_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave12_CMos.TabIndex = 289;
-            this.Pb_Slave12_CMos.TabStop = false;
-            // 
-            // Pb_Slave12_Online
-            // 
-            this.Pb_Slave12_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave12_Online.Image")));
-            this.Pb_Slave12_Online.Location = new System.Drawing.Point(117, 23);
-            this.Pb_Slave12_Online.Name = "Pb_Slave12_Online";
-            this.Pb_Slave12_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave12_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave12_Online.TabIndex = 290;
-            this.Pb_Slave12_Online.TabStop = false;
-            // 
-            // label79
-            // 
-            this.label79.AutoSize = true;
-            this.label79.Location = new System.Drawing.Point(6, 117);
-            this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(106, 16);
-            this.label79.TabIndex = 287;
-            this.label79.Text = "Discharge_Mos";
-            // 
-            // label80
-            // 
-            this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(6, 57);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(70, 16);
-            this.label80.TabIndex = 288;
-            this.label80.Text = "Contactor";
-            // 
-            // pb_Slave12_SOC
-            // 
-            this.pb_Slave12_SOC.Location = new System.Drawing.Point(156, 40);
-            this.pb_Slave12_SOC.Name = "pb_Slave12_SOC";
-            this.pb_Slave12_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave12_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave12_SOC.TabIndex = 224;
-            this.pb_Slave12_SOC.TabStop = false;
-            // 
-            // pictureBox157
-            // 
-            this.pictureBox157.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox157.Image")));
-            this.pictureBox157.Location = new System.Drawing.Point(145, 27);
-            this.pictureBox157.Name = "pictureBox157";
-            this.pictureBox157.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox157.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox157.TabIndex = 223;
-            this.pictureBox157.TabStop = false;
-            // 
-            // lab_Slave12_SOC
-            // 
-            this.lab_Slave12_SOC.AutoSize = true;
-            this.lab_Slave12_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave12_SOC.Location = new System.Drawing.Point(148, 14);
-            this.lab_Slave12_SOC.Name = "lab_Slave12_SOC";
-            this.lab_Slave12_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave12_SOC.TabIndex = 64;
-            this.lab_Slave12_SOC.Text = "0";
-            // 
-            // groupBox106
-            // 
-            this.groupBox106.Controls.Add(this.Pb_Slave14_Fuse);
-            this.groupBox106.Controls.Add(this.label34);
-            this.groupBox106.Controls.Add(this.Pb_Slave14_DMos);
-            this.groupBox106.Controls.Add(this.label85);
-            this.groupBox106.Controls.Add(this.Pb_Slave14_RelayState);
-            this.groupBox106.Controls.Add(this.label86);
-            this.groupBox106.Controls.Add(this.Pb_Slave14_CMos);
-            this.groupBox106.Controls.Add(this.Pb_Slave14_Online);
-            this.groupBox106.Controls.Add(this.label87);
-            this.groupBox106.Controls.Add(this.label88);
-            this.groupBox106.Controls.Add(this.pb_Slave14_SOC);
-            this.groupBox106.Controls.Add(this.pictureBox161);
-            this.groupBox106.Controls.Add(this.lab_Slave14_SOC);
-            this.groupBox106.Location = new System.Drawing.Point(1045, 421);
-            this.groupBox106.Name = "groupBox106";
-            this.groupBox106.Size = new System.Drawing.Size(200, 169);
-            this.groupBox106.TabIndex = 18;
-            this.groupBox106.TabStop = false;
-            this.groupBox106.Text = "Slave14";
-            // 
-            // Pb_Slave14_Fuse
-            // 
-            this.Pb_Slave14_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave14_Fuse.Image")));
-            this.Pb_Slave14_Fuse.Location = new System.Drawing.Point(118, 142);
-            this.Pb_Slave14_Fuse.Name = "Pb_Slave14_Fuse";
-            this.Pb_Slave14_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave14_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave14_Fuse.TabIndex = 296;
-            this.Pb_Slave14_Fuse.TabStop = false;
-            // 
-            // label34
-            // 
-            this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(8, 146);
-            this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(81, 16);
-            this.label34.TabIndex = 295;
-            this.label34.Text = "Fuse_State";
-            // 
-            // Pb_Slave14_DMos
-            // 
-            this.Pb_Slave14_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave14_DMos.Image")));
-            this.Pb_Slave14_DMos.Location = new System.Drawing.Point(118, 113);
-            this.Pb_Slave14_DMos.Name = "Pb_Slave14_DMos";
-            this.Pb_Slave14_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave14_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave14_DMos.TabIndex = 294;
-            this.Pb_Slave14_DMos.TabStop = false;
-            // 
-            // label85
-            // 
-            this.label85.AutoSize = true;
-            this.label85.Location = new System.Drawing.Point(8, 27);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(90, 16);
-            this.label85.TabIndex = 293;
-            this.label85.Text = "Online_State";
-            // 
-            // Pb_Slave14_RelayState
-            // 
-            this.Pb_Slave14_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave14_RelayState.Image")));
-            this.Pb_Slave14_RelayState.Location = new System.Drawing.Point(118, 53);
-            this.Pb_Slave14_RelayState.Name = "Pb_Slave14_RelayState";
-            this.Pb_Slave14_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave14_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave14_RelayState.TabIndex = 292;
-            this.Pb_Slave14_RelayState.TabStop = false;
-            // 
-            // label86
-            // 
-            this.label86.AutoSize = true;
-            this.label86.Location = new System.Drawing.Point(8, 87);
-            this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(89, 16);
-            this.label86.TabIndex = 291;
-            this.label86.Text = "Charge_Mos";
-            // 
-            // Pb_Slave14_CMos
-            // 
-            this.Pb_Slave14_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave14_CMos.Image")));
-            this.Pb_Slave14_CMos.Location = new System.Drawing.Point(118, 83);
-            this.Pb_Slave14_CMos.Name = "Pb_Slave14_CMos";
-            this.Pb_Slave14_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave14_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave14_CMos.TabIndex = 289;
-            this.Pb_Slave14_CMos.TabStop = false;
-            // 
-            // Pb_Slave14_Online
-            // 
-            this.Pb_Slave14_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave14_Online.Image")));
-            this.Pb_Slave14_Online.Location = new System.Drawing.Point(118, 23);
-            this.Pb_Slave14_Online.Name = "Pb_Slave14_Online";
-            this.Pb_Slave14_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave14_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave14_Online.TabIndex = 290;
-            this.Pb_Slave14_Online.TabStop = false;
-            // 
-            // label87
-            // 
-            this.label87.AutoSize = true;
-            this.label87.Location = new System.Drawing.Point(8, 117);
-            this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(106, 16);
-            this.label87.TabIndex = 287;
-            this.label87.Text = "Discharge_Mos";
-            // 
-            // label88
-            // 
-            this.label88.AutoSize = true;
-            this.label88.Location = new System.Drawing.Point(8, 57);
-            this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(70, 16);
-            this.label88.TabIndex = 288;
-            this.label88.Text = "Contactor";
-            // 
-            // pb_Slave14_SOC
-            // 
-            this.pb_Slave14_SOC.Location = new System.Drawing.Point(157, 40);
-            this.pb_Slave14_SOC.Name = "pb_Slave14_SOC";
-            this.pb_Slave14_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave14_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave14_SOC.TabIndex = 224;
-            this.pb_Slave14_SOC.TabStop = false;
-            // 
-            // pictureBox161
-            // 
-            this.pictureBox161.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox161.Image")));
-            this.pictureBox161.Location = new System.Drawing.Point(146, 27);
-            this.pictureBox161.Name = "pictureBox161";
-            this.pictureBox161.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox161.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox161.TabIndex = 223;
-            this.pictureBox161.TabStop = false;
-            // 
-            // lab_Slave14_SOC
-            // 
-            this.lab_Slave14_SOC.AutoSize = true;
-            this.lab_Slave14_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave14_SOC.Location = new System.Drawing.Point(151, 14);
-            this.lab_Slave14_SOC.Name = "lab_Slave14_SOC";
-            this.lab_Slave14_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave14_SOC.TabIndex = 64;
-            this.lab_Slave14_SOC.Text = "0";
-            // 
-            // groupBox105
-            // 
-            this.groupBox105.Controls.Add(this.Pb_Slave11_Fuse);
-            this.groupBox105.Controls.Add(this.label102);
-            this.groupBox105.Controls.Add(this.Pb_Slave11_DMos);
-            this.groupBox105.Controls.Add(this.label71);
-            this.groupBox105.Controls.Add(this.Pb_Slave11_RelayState);
-            this.groupBox105.Controls.Add(this.label72);
-            this.groupBox105.Controls.Add(this.Pb_Slave11_CMos);
-            this.groupBox105.Controls.Add(this.Pb_Slave11_Online);
-            this.groupBox105.Controls.Add(this.label73);
-            this.groupBox105.Controls.Add(this.label76);
-            this.groupBox105.Controls.Add(this.pb_Slave11_SOC);
-            this.groupBox105.Controls.Add(this.pictureBox153);
-            this.groupBox105.Controls.Add(this.lab_Slave11_SOC);
-            this.groupBox105.Location = new System.Drawing.Point(265, 421);
-            this.groupBox105.Name = "groupBox105";
-            this.groupBox105.Size = new System.Drawing.Size(200, 169);
-            this.groupBox105.TabIndex = 15;
-            this.groupBox105.TabStop = false;
-            this.groupBox105.Text = "Slave11";
-            // 
-            // Pb_Slave11_Fuse
-            // 
-            this.Pb_Slave11_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave11_Fuse.Image")));
-            this.Pb_Slave11_Fuse.Location = new System.Drawing.Point(115, 142);
-            this.Pb_Slave11_Fuse.Name = "Pb_Slave11_Fuse";
-            this.Pb_Slave11_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave11_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave11_Fuse.TabIndex = 296;
-            this.Pb_Slave11_Fuse.TabStop = false;
-            // 
-            // label102
-            // 
-            this.label102.AutoSize = true;
-            this.label102.Location = new System.Drawing.Point(6, 146);
-            this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(81, 16);
-            this.label102.TabIndex = 295;
-            this.label102.Text = "Fuse_State";
-            // 
-            // Pb_Slave11_DMos
-            // 
-            this.Pb_Slave11_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave11_DMos.Image")));
-            this.Pb_Slave11_DMos.Location = new System.Drawing.Point(115, 111);
-            this.Pb_Slave11_DMos.Name = "Pb_Slave11_DMos";
-            this.Pb_Slave11_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave11_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave11_DMos.TabIndex = 294;
-            this.Pb_Slave11_DMos.TabStop = false;
-            // 
-            // label71
-            // 
-            this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(7, 27);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(90, 16);
-            this.label71.TabIndex = 293;
-            this.label71.Text = "Online_State";
-            // 
-            // Pb_Slave11_RelayState
-            // 
-            this.Pb_Slave11_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave11_RelayState.Image")));
-            this.Pb_Slave11_RelayState.Location = new System.Drawing.Point(115, 51);
-            this.Pb_Slave11_RelayState.Name = "Pb_Slave11_RelayState";
-            this.Pb_Slave11_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave11_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave11_RelayState.TabIndex = 292;
-            this.Pb_Slave11_RelayState.TabStop = false;
-            // 
-            // label72
-            // 
-            this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(7, 87);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(89, 16);
-            this.label72.TabIndex = 291;
-            this.label72.Text = "Charge_Mos";
-            // 
-            // Pb_Slave11_CMos
-            // 
-            this.Pb_Slave11_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave11_CMos.Image")));
-            this.Pb_Slave11_CMos.Location = new System.Drawing.Point(115, 81);
-            this.Pb_Slave11_CMos.Name = "Pb_Slave11_CMos";
-            this.Pb_Slave11_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave11_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave11_CMos.TabIndex = 289;
-            this.Pb_Slave11_CMos.TabStop = false;
-            // 
-            // Pb_Slave11_Online
-            // 
-            this.Pb_Slave11_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave11_Online.Image")));
-            this.Pb_Slave11_Online.Location = new System.Drawing.Point(115, 21);
-            this.Pb_Slave11_Online.Name = "Pb_Slave11_Online";
-            this.Pb_Slave11_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave11_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave11_Online.TabIndex = 290;
-            this.Pb_Slave11_Online.TabStop = false;
-            // 
-            // label73
-            // 
-            this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(7, 117);
-            this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(106, 16);
-            this.label73.TabIndex = 287;
-            this.label73.Text = "Discharge_Mos";
-            // 
-            // label76
-            // 
-            this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(7, 57);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(70, 16);
-            this.label76.TabIndex = 288;
-            this.label76.Text = "Contactor";
-            // 
-            // pb_Slave11_SOC
-            // 
-            this.pb_Slave11_SOC.Location = new System.Drawing.Point(153, 40);
-            this.pb_Slave11_SOC.Name = "pb_Slave11_SOC";
-            this.pb_Slave11_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave11_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave11_SOC.TabIndex = 224;
-            this.pb_Slave11_SOC.TabStop = false;
-            // 
-            // pictureBox153
-            // 
-            this.pictureBox153.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox153.Image")));
-            this.pictureBox153.Location = new System.Drawing.Point(142, 27);
-            this.pictureBox153.Name = "pictureBox153";
-            this.pictureBox153.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox153.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox153.TabIndex = 223;
-            this.pictureBox153.TabStop = false;
-            // 
-            // lab_Slave11_SOC
-            // 
-            this.lab_Slave11_SOC.AutoSize = true;
-            this.lab_Slave11_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave11_SOC.Location = new System.Drawing.Point(150, 14);
-            this.lab_Slave11_SOC.Name = "lab_Slave11_SOC";
-            this.lab_Slave11_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave11_SOC.TabIndex = 64;
-            this.lab_Slave11_SOC.Text = "0";
-            // 
-            // groupBox94
-            // 
-            this.groupBox94.Controls.Add(this.Pb_Slave9_Fuse);
-            this.groupBox94.Controls.Add(this.label31);
-            this.groupBox94.Controls.Add(this.Pb_Slave9_DMos);
-            this.groupBox94.Controls.Add(this.label46);
-            this.groupBox94.Controls.Add(this.Pb_Slave9_RelayState);
-            this.groupBox94.Controls.Add(this.label47);
-            this.groupBox94.Controls.Add(this.Pb_Slave9_CMos);
-            this.groupBox94.Controls.Add(this.Pb_Slave9_Online);
-            this.groupBox94.Controls.Add(this.label48);
-            this.groupBox94.Controls.Add(this.label49);
-            this.groupBox94.Controls.Add(this.pb_Slave9_SOC);
-            this.groupBox94.Controls.Add(this.pictureBox155);
-            this.groupBox94.Controls.Add(this.lab_Slave9_SOC);
-            this.groupBox94.Location = new System.Drawing.Point(1048, 250);
-            this.groupBox94.Name = "groupBox94";
-            this.groupBox94.Size = new System.Drawing.Size(200, 169);
-            this.groupBox94.TabIndex = 23;
-            this.groupBox94.TabStop = false;
-            this.groupBox94.Text = "Slave9";
-            // 
-            // Pb_Slave9_Fuse
-            // 
-            this.Pb_Slave9_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave9_Fuse.Image")));
-            this.Pb_Slave9_Fuse.Location = new System.Drawing.Point(115, 142);
-            this.Pb_Slave9_Fuse.Name = "Pb_Slave9_Fuse";
-            this.Pb_Slave9_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave9_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave9_Fuse.TabIndex = 296;
-            this.Pb_Slave9_Fuse.TabStop = false;
-            // 
-            // label31
-            // 
-            this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(5, 146);
-            this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(81, 16);
-            this.label31.TabIndex = 295;
-            this.label31.Text = "Fuse_State";
-            // 
-            // Pb_Slave9_DMos
-            // 
-            this.Pb_Slave9_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave9_DMos.Image")));
-            this.Pb_Slave9_DMos.Location = new System.Drawing.Point(115, 116);
-            this.Pb_Slave9_DMos.Name = "Pb_Slave9_DMos";
-            this.Pb_Slave9_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave9_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave9_DMos.TabIndex = 294;
-            this.Pb_Slave9_DMos.TabStop = false;
-            // 
-            // label46
-            // 
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(5, 32);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(90, 16);
-            this.label46.TabIndex = 293;
-            this.label46.Text = "Online_State";
-            // 
-            // Pb_Slave9_RelayState
-            // 
-            this.Pb_Slave9_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave9_RelayState.Image")));
-            this.Pb_Slave9_RelayState.Location = new System.Drawing.Point(115, 56);
-            this.Pb_Slave9_RelayState.Name = "Pb_Slave9_RelayState";
-            this.Pb_Slave9_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave9_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave9_RelayState.TabIndex = 292;
-            this.Pb_Slave9_RelayState.TabStop = false;
-            // 
-            // label47
-            // 
-            this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(5, 92);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(89, 16);
-            this.label47.TabIndex = 291;
-            this.label47.Text = "Charge_Mos";
-            // 
-            // Pb_Slave9_CMos
-            // 
-            this.Pb_Slave9_CMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave9_CMos.Image")));
-            this.Pb_Slave9_CMos.Location = new System.Drawing.Point(115, 86);
-            this.Pb_Slave9_CMos.Name = "Pb_Slave9_CMos";
-            this.Pb_Slave9_CMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave9_CMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave9_CMos.TabIndex = 289;
-            this.Pb_Slave9_CMos.TabStop = false;
-            // 
-            // Pb_Slave9_Online
-            // 
-            this.Pb_Slave9_Online.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave9_Online.Image")));
-            this.Pb_Slave9_Online.Location = new System.Drawing.Point(115, 26);
-            this.Pb_Slave9_Online.Name = "Pb_Slave9_Online";
-            this.Pb_Slave9_Online.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave9_Online.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave9_Online.TabIndex = 290;
-            this.Pb_Slave9_Online.TabStop = false;
-            // 
-            // label48
-            // 
-            this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(5, 122);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(106, 16);
-            this.label48.TabIndex = 287;
-            this.label48.Text = "Discharge_Mos";
-            // 
-            // label49
-            // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(5, 62);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(70, 16);
-            this.label49.TabIndex = 288;
-            this.label49.Text = "Contactor";
-            // 
-            // pb_Slave9_SOC
-            // 
-            this.pb_Slave9_SOC.Location = new System.Drawing.Point(154, 45);
-            this.pb_Slave9_SOC.Name = "pb_Slave9_SOC";
-            this.pb_Slave9_SOC.Size = new System.Drawing.Size(30, 57);
-            this.pb_Slave9_SOC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pb_Slave9_SOC.TabIndex = 230;
-            this.pb_Slave9_SOC.TabStop = false;
-            // 
-            // pictureBox155
-            // 
-            this.pictureBox155.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox155.Image")));
-            this.pictureBox155.Location = new System.Drawing.Point(143, 32);
-            this.pictureBox155.Name = "pictureBox155";
-            this.pictureBox155.Size = new System.Drawing.Size(54, 74);
-            this.pictureBox155.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox155.TabIndex = 229;
-            this.pictureBox155.TabStop = false;
-            // 
-            // lab_Slave9_SOC
-            // 
-            this.lab_Slave9_SOC.AutoSize = true;
-            this.lab_Slave9_SOC.Font = new System.Drawing.Font("Arial", 9F);
-            this.lab_Slave9_SOC.Location = new System.Drawing.Point(148, 18);
-            this.lab_Slave9_SOC.Name = "lab_Slave9_SOC";
-            this.lab_Slave9_SOC.Size = new System.Drawing.Size(14, 15);
-            this.lab_Slave9_SOC.TabIndex = 64;
-            this.lab_Slave9_SOC.Text = "0";
-            // 
-            // groupBox96
-            // 
-            this.groupBox96.Controls.Add(this.Pb_Slave1_Fuse);
-            this.groupBox96.Controls.Add(this.label6);
-            this.groupBox96.Controls.Add(this.Pb_Slave1_DMos);
-            this.groupBox96.Controls.Add(this.label25);
-            this.groupBox96.Controls.Add(this.Pb_Slave1_RelayState);
-            this.groupBox96.Controls.Add(this.label26);
-            this.groupBox96.Controls.Add(this.Pb_Slave1_CMos);
-            this.groupBox96.Controls.Add(this.Pb_Slave1_Online);
-            this.groupBox96.Controls.Add(this.label30);
-            this.groupBox96.Controls.Add(this.label32);
-            this.groupBox96.Controls.Add(this.pb_Slave1_SOC);
-            this.groupBox96.Controls.Add(this.pictureBox93);
-            this.groupBox96.Controls.Add(this.lab_Slave1_SOC);
-            this.groupBox96.Location = new System.Drawing.Point(266, 80);
-            this.groupBox96.Name = "groupBox96";
-            this.groupBox96.Size = new System.Drawing.Size(200, 169);
-            this.groupBox96.TabIndex = 25;
-            this.groupBox96.TabStop = false;
-            this.groupBox96.Text = "Slave1";
-            // 
-            // Pb_Slave1_Fuse
-            // 
-            this.Pb_Slave1_Fuse.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave1_Fuse.Image")));
-            this.Pb_Slave1_Fuse.Location = new System.Drawing.Point(113, 142);
-            this.Pb_Slave1_Fuse.Name = "Pb_Slave1_Fuse";
-            this.Pb_Slave1_Fuse.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave1_Fuse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave1_Fuse.TabIndex = 296;
-            this.Pb_Slave1_Fuse.TabStop = false;
-            // 
-            // label6
-            // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(6, 146);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(81, 16);
-            this.label6.TabIndex = 295;
-            this.label6.Text = "Fuse_State";
-            // 
-            // Pb_Slave1_DMos
-            // 
-            this.Pb_Slave1_DMos.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave1_DMos.Image")));
-            this.Pb_Slave1_DMos.Location = new System.Drawing.Point(113, 109);
-            this.Pb_Slave1_DMos.Name = "Pb_Slave1_DMos";
-            this.Pb_Slave1_DMos.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave1_DMos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave1_DMos.TabIndex = 294;
-            this.Pb_Slave1_DMos.TabStop = false;
-            // 
-            // label25
-            // 
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(6, 25);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(90, 16);
-            this.label25.TabIndex = 293;
-            this.label25.Text = "Online_State";
-            // 
-            // Pb_Slave1_RelayState
-            // 
-            this.Pb_Slave1_RelayState.Image = ((System.Drawing.Image)(resources.GetObject("Pb_Slave1_RelayState.Image")));
-            this.Pb_Slave1_RelayState.Location = new System.Drawing.Point(113, 49);
-            this.Pb_Slave1_RelayState.Name = "Pb_Slave1_RelayState";
-            this.Pb_Slave1_RelayState.Size = new System.Drawing.Size(22, 20);
-            this.Pb_Slave1_RelayState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.Pb_Slave1_RelayState.TabIndex = 292;
-            this.Pb_Slave1_RelayState.TabStop = false;
-            // 
-            // label26
-            // 
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(6, 85);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(89, 16);
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Hub_UL));
+            groupBox52 = new System.Windows.Forms.GroupBox();
+            label7 = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            btn_Open_Close = new System.Windows.Forms.Button();
+            pictureBox102 = new System.Windows.Forms.PictureBox();
+            Cmb_Com = new System.Windows.Forms.ComboBox();
+            Pic_ComIndex = new System.Windows.Forms.PictureBox();
+            tls_state = new System.Windows.Forms.StatusStrip();
+            tls_Comstate = new System.Windows.Forms.ToolStripStatusLabel();
+            tls_RecCount = new System.Windows.Forms.ToolStripStatusLabel();
+            tls_SendCount = new System.Windows.Forms.ToolStripStatusLabel();
+            tls_errCount = new System.Windows.Forms.ToolStripStatusLabel();
+            tls_Time = new System.Windows.Forms.ToolStripStatusLabel();
+            timer_ZCSCAN_Lighting = new System.Windows.Forms.Timer(this.components);
+            timer_Refresh = new System.Windows.Forms.Timer(this.components);
+            timer1 = new System.Windows.Forms.Timer(this.components);
+            timer_Read = new System.Windows.Forms.Timer(this.components);
+            bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            groupBox36 = new System.Windows.Forms.GroupBox();
+            lab_BootVersion = new System.Windows.Forms.Label();
+            label259 = new System.Windows.Forms.Label();
+            lab_ProductSN = new System.Windows.Forms.Label();
+            label267 = new System.Windows.Forms.Label();
+            lab_SN = new System.Windows.Forms.Label();
+            label118 = new System.Windows.Forms.Label();
+            button2 = new System.Windows.Forms.Button();
+            Cmb_Invtype = new System.Windows.Forms.ComboBox();
+            label246 = new System.Windows.Forms.Label();
+            lab_Software_Version = new System.Windows.Forms.Label();
+            lab_Num_Parallel = new System.Windows.Forms.Label();
+            lab_HardwareVersion = new System.Windows.Forms.Label();
+            pictureBox53 = new System.Windows.Forms.PictureBox();
+            label15 = new System.Windows.Forms.Label();
+            lab_Num_Cluster = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            label240 = new System.Windows.Forms.Label();
+            lab_InverterType = new System.Windows.Forms.Label();
+            label241 = new System.Windows.Forms.Label();
+            label210 = new System.Windows.Forms.Label();
+            groupBox37 = new System.Windows.Forms.GroupBox();
+            label99 = new System.Windows.Forms.Label();
+            label263 = new System.Windows.Forms.Label();
+            label_Max_ChgCur = new System.Windows.Forms.Label();
+            label242 = new System.Windows.Forms.Label();
+            label166 = new System.Windows.Forms.Label();
+            lab_DischargeEnergy = new System.Windows.Forms.Label();
+            label199 = new System.Windows.Forms.Label();
+            lab_DischargeTime = new System.Windows.Forms.Label();
+            lab_ChargeTime = new System.Windows.Forms.Label();
+            lab_ChargeEnergy = new System.Windows.Forms.Label();
+            label226 = new System.Windows.Forms.Label();
+            label1 = new System.Windows.Forms.Label();
+            label219 = new System.Windows.Forms.Label();
+            label10 = new System.Windows.Forms.Label();
+            label_Limit_Volt = new System.Windows.Forms.Label();
+            label_Discharge_Current = new System.Windows.Forms.Label();
+            lab_Sys_Power = new System.Windows.Forms.Label();
+            lab_Sys_Status = new System.Windows.Forms.Label();
+            lab_Sys_Current = new System.Windows.Forms.Label();
+            label13 = new System.Windows.Forms.Label();
+            lab_Sys_Voltage = new System.Windows.Forms.Label();
+            lab_Sys_SOC = new System.Windows.Forms.Label();
+            label251 = new System.Windows.Forms.Label();
+            label20 = new System.Windows.Forms.Label();
+            label21 = new System.Windows.Forms.Label();
+            label_FuseState = new System.Windows.Forms.Label();
+            label252 = new System.Windows.Forms.Label();
+            labelRequestVolt = new System.Windows.Forms.Label();
+            label253 = new System.Windows.Forms.Label();
+            label254 = new System.Windows.Forms.Label();
+            label255 = new System.Windows.Forms.Label();
+            label_RequestCurrent = new System.Windows.Forms.Label();
+            groupBox38 = new System.Windows.Forms.GroupBox();
+            tb_file = new System.Windows.Forms.MaskedTextBox();
+            pbar = new System.Windows.Forms.ProgressBar();
+            btn_start = new System.Windows.Forms.Button();
+            btn_open_file = new System.Windows.Forms.Button();
+            groupBox6 = new System.Windows.Forms.GroupBox();
+            lab_1_Current = new System.Windows.Forms.Label();
+            label19 = new System.Windows.Forms.Label();
+            lab_1_Voltage = new System.Windows.Forms.Label();
+            label24 = new System.Windows.Forms.Label();
+            lab_1_SOC = new System.Windows.Forms.Label();
+            label27 = new System.Windows.Forms.Label();
+            pic_Cluster5 = new System.Windows.Forms.PictureBox();
+            pic_Cluster4 = new System.Windows.Forms.PictureBox();
+            pic_Cluster3 = new System.Windows.Forms.PictureBox();
+            groupBox26 = new System.Windows.Forms.GroupBox();
+            lab_5_Current = new System.Windows.Forms.Label();
+            label213 = new System.Windows.Forms.Label();
+            lab_5_Voltage = new System.Windows.Forms.Label();
+            label215 = new System.Windows.Forms.Label();
+            lab_5_SOC = new System.Windows.Forms.Label();
+            label217 = new System.Windows.Forms.Label();
+            groupBox28 = new System.Windows.Forms.GroupBox();
+            lab_4_Current = new System.Windows.Forms.Label();
+            label220 = new System.Windows.Forms.Label();
+            lab_4_Voltage = new System.Windows.Forms.Label();
+            label222 = new System.Windows.Forms.Label();
+            lab_4_SOC = new System.Windows.Forms.Label();
+            label224 = new System.Windows.Forms.Label();
+            groupBox29 = new System.Windows.Forms.GroupBox();
+            lab_3_Current = new System.Windows.Forms.Label();
+            label227 = new System.Windows.Forms.Label();
+            lab_3_Voltage = new System.Windows.Forms.Label();
+            label229 = new System.Windows.Forms.Label();
+            lab_3_SOC = new System.Windows.Forms.Label();
+            label231 = new System.Windows.Forms.Label();
+            pic_Cluster2 = new System.Windows.Forms.PictureBox();
+            groupBox30 = new System.Windows.Forms.GroupBox();
+            lab_2_Current = new System.Windows.Forms.Label();
+            label234 = new System.Windows.Forms.Label();
+            lab_2_Voltage = new System.Windows.Forms.Label();
+            label236 = new System.Windows.Forms.Label();
+            lab_2_SOC = new System.Windows.Forms.Label();
+            label238 = new System.Windows.Forms.Label();
+            pic_Cluster1 = new System.Windows.Forms.PictureBox();
+            pic_Cluster6 = new System.Windows.Forms.PictureBox();
+            groupBox1 = new System.Windows.Forms.GroupBox();
+            lab_6_Current = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
+            lab_6_Voltage = new System.Windows.Forms.Label();
+            label8 = new System.Windows.Forms.Label();
+            lab_6_SOC = new System.Windows.Forms.Label();
+            label11 = new System.Windows.Forms.Label();
+            pic_Cluster7 = new System.Windows.Forms.PictureBox();
+            groupBox2 = new System.Windows.Forms.GroupBox();
+            lab_7_Current = new System.Windows.Forms.Label();
+            label14 = new System.Windows.Forms.Label();
+            lab_7_Voltage = new System.Windows.Forms.Label();
+            label18 = new System.Windows.Forms.Label();
+            lab_7_SOC = new System.Windows.Forms.Label();
+            label23 = new System.Windows.Forms.Label();
+            tabControl1 = new System.Windows.Forms.TabControl();
+            Overview = new System.Windows.Forms.TabPage();
+            groupBox23 = new System.Windows.Forms.GroupBox();
+            Cmb_Num_Parallel = new System.Windows.Forms.ComboBox();
+            button56 = new System.Windows.Forms.Button();
+            Cmb_Num_Cluster = new System.Windows.Forms.ComboBox();
+            label244 = new System.Windows.Forms.Label();
+            label245 = new System.Windows.Forms.Label();
+            label247 = new System.Windows.Forms.Label();
+            groupBox22 = new System.Windows.Forms.GroupBox();
+            label233 = new System.Windows.Forms.Label();
+            label250 = new System.Windows.Forms.Label();
+            button4 = new System.Windows.Forms.Button();
+            textBox3 = new System.Windows.Forms.TextBox();
+            textBox2 = new System.Windows.Forms.TextBox();
+            label270 = new System.Windows.Forms.Label();
+            label271 = new System.Windows.Forms.Label();
+            button1 = new System.Windows.Forms.Button();
+            tabPage2 = new System.Windows.Forms.TabPage();
+            checkBox_query = new System.Windows.Forms.CheckBox();
+            label_Battery_Number = new System.Windows.Forms.Label();
+            Cmb_Cluster_Number = new System.Windows.Forms.ComboBox();
+            groupBox3 = new System.Windows.Forms.GroupBox();
+            Pb_Slave10_Fuse = new System.Windows.Forms.PictureBox();
+            label12 = new System.Windows.Forms.Label();
+            Pb_Slave10_DMos = new System.Windows.Forms.PictureBox();
+            label67 = new System.Windows.Forms.Label();
+            label68 = new System.Windows.Forms.Label();
+            Pb_Slave10_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave10_Online = new System.Windows.Forms.PictureBox();
+            label69 = new System.Windows.Forms.Label();
+            pb_Slave10_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox6 = new System.Windows.Forms.PictureBox();
+            lab_Slave10_SOC = new System.Windows.Forms.Label();
+            groupBox4 = new System.Windows.Forms.GroupBox();
+            Pb_Master_Fuse = new System.Windows.Forms.PictureBox();
+            label3 = new System.Windows.Forms.Label();
+            Pb_Master_DMos = new System.Windows.Forms.PictureBox();
+            label29 = new System.Windows.Forms.Label();
+            label60 = new System.Windows.Forms.Label();
+            Pb_Master_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Master_Online = new System.Windows.Forms.PictureBox();
+            label74 = new System.Windows.Forms.Label();
+            pb_Master_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox10 = new System.Windows.Forms.PictureBox();
+            lab_Master_SOC = new System.Windows.Forms.Label();
+            groupBox5 = new System.Windows.Forms.GroupBox();
+            Pb_Slave5_Fuse = new System.Windows.Forms.PictureBox();
+            label9 = new System.Windows.Forms.Label();
+            Pb_Slave5_DMos = new System.Windows.Forms.PictureBox();
+            label63 = new System.Windows.Forms.Label();
+            label64 = new System.Windows.Forms.Label();
+            Pb_Slave5_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave5_Online = new System.Windows.Forms.PictureBox();
+            label65 = new System.Windows.Forms.Label();
+            pb_Slave5_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox14 = new System.Windows.Forms.PictureBox();
+            lab_Slave5_SOC = new System.Windows.Forms.Label();
+            groupBox104 = new System.Windows.Forms.GroupBox();
+            Pb_Slave13_Fuse = new System.Windows.Forms.PictureBox();
+            label100 = new System.Windows.Forms.Label();
+            Pb_Slave13_DMos = new System.Windows.Forms.PictureBox();
+            label81 = new System.Windows.Forms.Label();
+            label82 = new System.Windows.Forms.Label();
+            Pb_Slave13_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave13_Online = new System.Windows.Forms.PictureBox();
+            label83 = new System.Windows.Forms.Label();
+            pb_Slave13_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox159 = new System.Windows.Forms.PictureBox();
+            lab_Slave13_SOC = new System.Windows.Forms.Label();
+            groupBox = new System.Windows.Forms.GroupBox();
+            Pb_Slave3_Fuse = new System.Windows.Forms.PictureBox();
+            label22 = new System.Windows.Forms.Label();
+            Pb_Slave3_DMos = new System.Windows.Forms.PictureBox();
+            label38 = new System.Windows.Forms.Label();
+            label39 = new System.Windows.Forms.Label();
+            Pb_Slave3_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave3_Online = new System.Windows.Forms.PictureBox();
+            label40 = new System.Windows.Forms.Label();
+            pb_Slave3_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox105 = new System.Windows.Forms.PictureBox();
+            lab_Slave3_SOC = new System.Windows.Forms.Label();
+            groupBox107 = new System.Windows.Forms.GroupBox();
+            Pb_Slave12_Fuse = new System.Windows.Forms.PictureBox();
+            label101 = new System.Windows.Forms.Label();
+            Pb_Slave12_DMos = new System.Windows.Forms.PictureBox();
+            label77 = new System.Windows.Forms.Label();
+            label78 = new System.Windows.Forms.Label();
+            Pb_Slave12_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave12_Online = new System.Windows.Forms.PictureBox();
+            label79 = new System.Windows.Forms.Label();
+            pb_Slave12_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox157 = new System.Windows.Forms.PictureBox();
+            lab_Slave12_SOC = new System.Windows.Forms.Label();
+            groupBox106 = new System.Windows.Forms.GroupBox();
+            Pb_Slave14_Fuse = new System.Windows.Forms.PictureBox();
+            label34 = new System.Windows.Forms.Label();
+            Pb_Slave14_DMos = new System.Windows.Forms.PictureBox();
+            label85 = new System.Windows.Forms.Label();
+            label86 = new System.Windows.Forms.Label();
+            Pb_Slave14_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave14_Online = new System.Windows.Forms.PictureBox();
+            label87 = new System.Windows.Forms.Label();
+            pb_Slave14_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox161 = new System.Windows.Forms.PictureBox();
+            lab_Slave14_SOC = new System.Windows.Forms.Label();
+            groupBox105 = new System.Windows.Forms.GroupBox();
+            Pb_Slave11_Fuse = new System.Windows.Forms.PictureBox();
+            label102 = new System.Windows.Forms.Label();
+            Pb_Slave11_DMos = new System.Windows.Forms.PictureBox();
+            label71 = new System.Windows.Forms.Label();
+            label72 = new System.Windows.Forms.Label();
+            Pb_Slave11_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave11_Online = new System.Windows.Forms.PictureBox();
+            label73 = new System.Windows.Forms.Label();
+            pb_Slave11_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox153 = new System.Windows.Forms.PictureBox();
+            lab_Slave11_SOC = new System.Windows.Forms.Label();
+            groupBox94 = new System.Windows.Forms.GroupBox();
+            Pb_Slave9_Fuse = new System.Windows.Forms.PictureBox();
+            label31 = new System.Windows.Forms.Label();
+            Pb_Slave9_DMos = new System.Windows.Forms.PictureBox();
+            label46 = new System.Windows.Forms.Label();
+            label47 = new System.Windows.Forms.Label();
+            Pb_Slave9_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave9_Online = new System.Windows.Forms.PictureBox();
+            label48 = new System.Windows.Forms.Label();
+            pb_Slave9_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox155 = new System.Windows.Forms.PictureBox();
+            lab_Slave9_SOC = new System.Windows.Forms.Label();
+            groupBox96 = new System.Windows.Forms.GroupBox();
+            Pb_Slave1_Fuse = new System.Windows.Forms.PictureBox();
+            label6 = new System.Windows.Forms.Label();
+            Pb_Slave1_DMos = new System.Windows.Forms.PictureBox();
+            label25 = new System.Windows.Forms.Label();
+            label26 = new System.Windows.Forms.Label();
+            Pb_Slave1_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave1_Online = new System.Windows.Forms.PictureBox();
+            label30 = new System.Windows.Forms.Label();
+            pb_Slave1_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox93 = new System.Windows.Forms.PictureBox();
+            lab_Slave1_SOC = new System.Windows.Forms.Label();
+            groupBox97 = new System.Windows.Forms.GroupBox();
+            Pb_Slave4_Fuse = new System.Windows.Forms.PictureBox();
+            label28 = new System.Windows.Forms.Label();
+            Pb_Slave4_DMos = new System.Windows.Forms.PictureBox();
+            label42 = new System.Windows.Forms.Label();
+            label43 = new System.Windows.Forms.Label();
+            Pb_Slave4_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave4_Online = new System.Windows.Forms.PictureBox();
+            label44 = new System.Windows.Forms.Label();
+            pb_Slave4_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox140 = new System.Windows.Forms.PictureBox();
+            lab_Slave4_SOC = new System.Windows.Forms.Label();
+            groupBox98 = new System.Windows.Forms.GroupBox();
+            Pb_Slave2_Fuse = new System.Windows.Forms.PictureBox();
+            label16 = new System.Windows.Forms.Label();
+            Pb_Slave2_DMos = new System.Windows.Forms.PictureBox();
+            label33 = new System.Windows.Forms.Label();
+            label35 = new System.Windows.Forms.Label();
+            Pb_Slave2_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave2_Online = new System.Windows.Forms.PictureBox();
+            label36 = new System.Windows.Forms.Label();
+            pb_Slave2_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox103 = new System.Windows.Forms.PictureBox();
+            lab_Slave2_SOC = new System.Windows.Forms.Label();
+            groupBox100 = new System.Windows.Forms.GroupBox();
+            Pb_Slave8_Fuse = new System.Windows.Forms.PictureBox();
+            label105 = new System.Windows.Forms.Label();
+            Pb_Slave8_DMos = new System.Windows.Forms.PictureBox();
+            label50 = new System.Windows.Forms.Label();
+            label51 = new System.Windows.Forms.Label();
+            Pb_Slave8_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave8_Online = new System.Windows.Forms.PictureBox();
+            label52 = new System.Windows.Forms.Label();
+            pb_Slave8_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox149 = new System.Windows.Forms.PictureBox();
+            lab_Slave8_SOC = new System.Windows.Forms.Label();
+            groupBox101 = new System.Windows.Forms.GroupBox();
+            Pb_Slave6_Fuse = new System.Windows.Forms.PictureBox();
+            label103 = new System.Windows.Forms.Label();
+            Pb_Slave6_DMos = new System.Windows.Forms.PictureBox();
+            label58 = new System.Windows.Forms.Label();
+            label59 = new System.Windows.Forms.Label();
+            Pb_Slave6_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave6_Online = new System.Windows.Forms.PictureBox();
+            label61 = new System.Windows.Forms.Label();
+            pb_Slave6_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox145 = new System.Windows.Forms.PictureBox();
+            lab_Slave6_SOC = new System.Windows.Forms.Label();
+            groupBox102 = new System.Windows.Forms.GroupBox();
+            Pb_Slave7_Fuse = new System.Windows.Forms.PictureBox();
+            label104 = new System.Windows.Forms.Label();
+            Pb_Slave7_DMos = new System.Windows.Forms.PictureBox();
+            label54 = new System.Windows.Forms.Label();
+            label55 = new System.Windows.Forms.Label();
+            Pb_Slave7_CMos = new System.Windows.Forms.PictureBox();
+            Pb_Slave7_Online = new System.Windows.Forms.PictureBox();
+            label56 = new System.Windows.Forms.Label();
+            pb_Slave7_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox147 = new System.Windows.Forms.PictureBox();
+            lab_Slave7_SOC = new System.Windows.Forms.Label();
+            tabPage1 = new System.Windows.Forms.TabPage();
+            groupBox41 = new System.Windows.Forms.GroupBox();
+            button_ExitTest = new System.Windows.Forms.Button();
+            comboBox_DischargeCurrentSet = new System.Windows.Forms.ComboBox();
+            button_DischargeCurrentSet = new System.Windows.Forms.Button();
+            label94 = new System.Windows.Forms.Label();
+            label95 = new System.Windows.Forms.Label();
+            comboBox_ChargeCurrentSet = new System.Windows.Forms.ComboBox();
+            button_OverCurrent = new System.Windows.Forms.Button();
+            label96 = new System.Windows.Forms.Label();
+            button_DischargeStop = new System.Windows.Forms.Button();
+            button_ChargeStop = new System.Windows.Forms.Button();
+            label97 = new System.Windows.Forms.Label();
+            label98 = new System.Windows.Forms.Label();
+            button6 = new System.Windows.Forms.Button();
+            Pb_Slave14_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave13_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave12_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave11_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave10_RelayState = new System.Windows.Forms.PictureBox();
+            label88 = new System.Windows.Forms.Label();
+            label84 = new System.Windows.Forms.Label();
+            label80 = new System.Windows.Forms.Label();
+            label76 = new System.Windows.Forms.Label();
+            label70 = new System.Windows.Forms.Label();
+            Pb_Slave9_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave8_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave7_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave6_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave5_RelayState = new System.Windows.Forms.PictureBox();
+            label49 = new System.Windows.Forms.Label();
+            label53 = new System.Windows.Forms.Label();
+            label57 = new System.Windows.Forms.Label();
+            label62 = new System.Windows.Forms.Label();
+            label66 = new System.Windows.Forms.Label();
+            Pb_Slave4_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave3_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave2_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Slave1_RelayState = new System.Windows.Forms.PictureBox();
+            Pb_Master_RelayState = new System.Windows.Forms.PictureBox();
+            label45 = new System.Windows.Forms.Label();
+            label41 = new System.Windows.Forms.Label();
+            label37 = new System.Windows.Forms.Label();
+            label32 = new System.Windows.Forms.Label();
+            label75 = new System.Windows.Forms.Label();
+            textBox1 = new System.Windows.Forms.TextBox();
+            Chb_DataSave = new System.Windows.Forms.CheckBox();
+            groupBox59 = new System.Windows.Forms.GroupBox();
+            button_DishargeTimeClear = new System.Windows.Forms.Button();
+            button_ChargeTimeClear = new System.Windows.Forms.Button();
+            label195 = new System.Windows.Forms.Label();
+            label203 = new System.Windows.Forms.Label();
+            button_DishargeEnergyClear = new System.Windows.Forms.Button();
+            button_ChargeEnergyClear = new System.Windows.Forms.Button();
+            label207 = new System.Windows.Forms.Label();
+            label212 = new System.Windows.Forms.Label();
+            groupBox35 = new System.Windows.Forms.GroupBox();
+            comboBox2 = new System.Windows.Forms.ComboBox();
+            comPort = new System.Windows.Forms.Label();
+            label89 = new System.Windows.Forms.Label();
+            cmPort = new System.Windows.Forms.ComboBox();
+            groupBox39 = new System.Windows.Forms.GroupBox();
+            dataGridView1 = new System.Windows.Forms.DataGridView();
+            groupBox40 = new System.Windows.Forms.GroupBox();
+            comboBox_devtype = new System.Windows.Forms.ComboBox();
+            label90 = new System.Windows.Forms.Label();
+            label91 = new System.Windows.Forms.Label();
+            comboBox_e_u_baud = new System.Windows.Forms.ComboBox();
+            comboBox_CANIndex = new System.Windows.Forms.ComboBox();
+            comboBox_DevIndex = new System.Windows.Forms.ComboBox();
+            label92 = new System.Windows.Forms.Label();
+            label93 = new System.Windows.Forms.Label();
+            groupBox42 = new System.Windows.Forms.GroupBox();
+            txt_Product_sn = new System.Windows.Forms.TextBox();
+            button7 = new System.Windows.Forms.Button();
+            label268 = new System.Windows.Forms.Label();
+            label269 = new System.Windows.Forms.Label();
+            txt_sn = new System.Windows.Forms.TextBox();
+            button3 = new System.Windows.Forms.Button();
+            label112 = new System.Windows.Forms.Label();
+            label142 = new System.Windows.Forms.Label();
+            tabPage3 = new System.Windows.Forms.TabPage();
+            checkBox1 = new System.Windows.Forms.CheckBox();
+            label106 = new System.Windows.Forms.Label();
+            Cmb_Cluster_Number1 = new System.Windows.Forms.ComboBox();
+            groupBox7 = new System.Windows.Forms.GroupBox();
+            pb_S10_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox17 = new System.Windows.Forms.PictureBox();
+            lab_S10_SOC = new System.Windows.Forms.Label();
+            lab_S10_Cur = new System.Windows.Forms.Label();
+            label208 = new System.Windows.Forms.Label();
+            lab_S10_MinTmp = new System.Windows.Forms.Label();
+            lab_S10_MaxTmp = new System.Windows.Forms.Label();
+            label265 = new System.Windows.Forms.Label();
+            label266 = new System.Windows.Forms.Label();
+            lab_S10_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S10_ChargeCur = new System.Windows.Forms.Label();
+            lab_S10_MinVol = new System.Windows.Forms.Label();
+            lab_S10_MVol = new System.Windows.Forms.Label();
+            lab_S10_Vol = new System.Windows.Forms.Label();
+            label187 = new System.Windows.Forms.Label();
+            label188 = new System.Windows.Forms.Label();
+            label189 = new System.Windows.Forms.Label();
+            label190 = new System.Windows.Forms.Label();
+            label191 = new System.Windows.Forms.Label();
+            groupBox8 = new System.Windows.Forms.GroupBox();
+            pb_M_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox2 = new System.Windows.Forms.PictureBox();
+            lab_M_SOC = new System.Windows.Forms.Label();
+            lab_M_Cur = new System.Windows.Forms.Label();
+            label124 = new System.Windows.Forms.Label();
+            lab_M_MinTmp = new System.Windows.Forms.Label();
+            lab_M_MaxTmp = new System.Windows.Forms.Label();
+            label154 = new System.Windows.Forms.Label();
+            label160 = new System.Windows.Forms.Label();
+            lab_M_DisChargeCur = new System.Windows.Forms.Label();
+            lab_M_ChargeCur = new System.Windows.Forms.Label();
+            lab_M_MinVol = new System.Windows.Forms.Label();
+            lab_M_MVol = new System.Windows.Forms.Label();
+            lab_M_Vol = new System.Windows.Forms.Label();
+            label113 = new System.Windows.Forms.Label();
+            label114 = new System.Windows.Forms.Label();
+            label115 = new System.Windows.Forms.Label();
+            label116 = new System.Windows.Forms.Label();
+            label117 = new System.Windows.Forms.Label();
+            groupBox9 = new System.Windows.Forms.GroupBox();
+            pb_S5_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox15 = new System.Windows.Forms.PictureBox();
+            lab_S5_SOC = new System.Windows.Forms.Label();
+            lab_S5_Cur = new System.Windows.Forms.Label();
+            label204 = new System.Windows.Forms.Label();
+            lab_S5_MinTmp = new System.Windows.Forms.Label();
+            lab_S5_MaxTmp = new System.Windows.Forms.Label();
+            label216 = new System.Windows.Forms.Label();
+            label218 = new System.Windows.Forms.Label();
+            lab_S5_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S5_ChargeCur = new System.Windows.Forms.Label();
+            lab_S5_MinVol = new System.Windows.Forms.Label();
+            lab_S5_MVol = new System.Windows.Forms.Label();
+            lab_S5_Vol = new System.Windows.Forms.Label();
+            label137 = new System.Windows.Forms.Label();
+            label138 = new System.Windows.Forms.Label();
+            label139 = new System.Windows.Forms.Label();
+            label140 = new System.Windows.Forms.Label();
+            label141 = new System.Windows.Forms.Label();
+            groupBox10 = new System.Windows.Forms.GroupBox();
+            pb_S13_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox29 = new System.Windows.Forms.PictureBox();
+            lab_S13_SOC = new System.Windows.Forms.Label();
+            lab_S13_Cur = new System.Windows.Forms.Label();
+            label256 = new System.Windows.Forms.Label();
+            lab_S13_MinTmp = new System.Windows.Forms.Label();
+            lab_S13_MaxTmp = new System.Windows.Forms.Label();
+            label248 = new System.Windows.Forms.Label();
+            label249 = new System.Windows.Forms.Label();
+            lab_S13_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S13_ChargeCur = new System.Windows.Forms.Label();
+            lab_S13_MinVol = new System.Windows.Forms.Label();
+            lab_S13_MVol = new System.Windows.Forms.Label();
+            lab_S13_Vol = new System.Windows.Forms.Label();
+            label172 = new System.Windows.Forms.Label();
+            label173 = new System.Windows.Forms.Label();
+            label174 = new System.Windows.Forms.Label();
+            label175 = new System.Windows.Forms.Label();
+            label176 = new System.Windows.Forms.Label();
+            groupBox11 = new System.Windows.Forms.GroupBox();
+            pb_S3_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox9 = new System.Windows.Forms.PictureBox();
+            lab_S3_SOC = new System.Windows.Forms.Label();
+            lab_S3_Cur = new System.Windows.Forms.Label();
+            label196 = new System.Windows.Forms.Label();
+            lab_S3_MinTmp = new System.Windows.Forms.Label();
+            lab_S3_MaxTmp = new System.Windows.Forms.Label();
+            label201 = new System.Windows.Forms.Label();
+            label202 = new System.Windows.Forms.Label();
+            lab_S3_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S3_ChargeCur = new System.Windows.Forms.Label();
+            lab_S3_MinVol = new System.Windows.Forms.Label();
+            lab_S3_MVol = new System.Windows.Forms.Label();
+            lab_S3_Vol = new System.Windows.Forms.Label();
+            label125 = new System.Windows.Forms.Label();
+            label126 = new System.Windows.Forms.Label();
+            label127 = new System.Windows.Forms.Label();
+            label128 = new System.Windows.Forms.Label();
+            label129 = new System.Windows.Forms.Label();
+            groupBox12 = new System.Windows.Forms.GroupBox();
+            pb_S12_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox25 = new System.Windows.Forms.PictureBox();
+            lab_S12_SOC = new System.Windows.Forms.Label();
+            lab_S12_Cur = new System.Windows.Forms.Label();
+            label260 = new System.Windows.Forms.Label();
+            lab_S12_MinTmp = new System.Windows.Forms.Label();
+            lab_S12_MaxTmp = new System.Windows.Forms.Label();
+            label261 = new System.Windows.Forms.Label();
+            label262 = new System.Windows.Forms.Label();
+            lab_S12_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S12_ChargeCur = new System.Windows.Forms.Label();
+            lab_S12_MinVol = new System.Windows.Forms.Label();
+            lab_S12_MVol = new System.Windows.Forms.Label();
+            lab_S12_Vol = new System.Windows.Forms.Label();
+            label177 = new System.Windows.Forms.Label();
+            label178 = new System.Windows.Forms.Label();
+            label179 = new System.Windows.Forms.Label();
+            label180 = new System.Windows.Forms.Label();
+            label181 = new System.Windows.Forms.Label();
+            groupBox13 = new System.Windows.Forms.GroupBox();
+            pb_S14_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox33 = new System.Windows.Forms.PictureBox();
+            lab_S14_SOC = new System.Windows.Forms.Label();
+            lab_S14_Cur = new System.Windows.Forms.Label();
+            label243 = new System.Windows.Forms.Label();
+            lab_S14_MinTmp = new System.Windows.Forms.Label();
+            lab_S14_MaxTmp = new System.Windows.Forms.Label();
+            label257 = new System.Windows.Forms.Label();
+            label258 = new System.Windows.Forms.Label();
+            lab_S14_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S14_ChargeCur = new System.Windows.Forms.Label();
+            lab_S14_MinVol = new System.Windows.Forms.Label();
+            lab_S14_MVol = new System.Windows.Forms.Label();
+            lab_S14_Vol = new System.Windows.Forms.Label();
+            label167 = new System.Windows.Forms.Label();
+            label168 = new System.Windows.Forms.Label();
+            label169 = new System.Windows.Forms.Label();
+            label170 = new System.Windows.Forms.Label();
+            label171 = new System.Windows.Forms.Label();
+            groupBox14 = new System.Windows.Forms.GroupBox();
+            pb_S11_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox23 = new System.Windows.Forms.PictureBox();
+            lab_S11_SOC = new System.Windows.Forms.Label();
+            lab_S11_Cur = new System.Windows.Forms.Label();
+            label264 = new System.Windows.Forms.Label();
+            lab_S11_MinTmp = new System.Windows.Forms.Label();
+            lab_S11_MaxTmp = new System.Windows.Forms.Label();
+            label130 = new System.Windows.Forms.Label();
+            label136 = new System.Windows.Forms.Label();
+            lab_S11_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S11_ChargeCur = new System.Windows.Forms.Label();
+            lab_S11_MinVol = new System.Windows.Forms.Label();
+            lab_S11_MVol = new System.Windows.Forms.Label();
+            lab_S11_Vol = new System.Windows.Forms.Label();
+            label182 = new System.Windows.Forms.Label();
+            label183 = new System.Windows.Forms.Label();
+            label184 = new System.Windows.Forms.Label();
+            label185 = new System.Windows.Forms.Label();
+            label186 = new System.Windows.Forms.Label();
+            groupBox15 = new System.Windows.Forms.GroupBox();
+            pb_S9_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox31 = new System.Windows.Forms.PictureBox();
+            lab_S9_SOC = new System.Windows.Forms.Label();
+            lab_S9_Cur = new System.Windows.Forms.Label();
+            label235 = new System.Windows.Forms.Label();
+            lab_S9_MinTmp = new System.Windows.Forms.Label();
+            lab_S9_MaxTmp = new System.Windows.Forms.Label();
+            label209 = new System.Windows.Forms.Label();
+            label211 = new System.Windows.Forms.Label();
+            lab_S9_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S9_ChargeCur = new System.Windows.Forms.Label();
+            lab_S9_MinVol = new System.Windows.Forms.Label();
+            lab_S9_MVol = new System.Windows.Forms.Label();
+            lab_S9_Vol = new System.Windows.Forms.Label();
+            label161 = new System.Windows.Forms.Label();
+            label162 = new System.Windows.Forms.Label();
+            label163 = new System.Windows.Forms.Label();
+            label164 = new System.Windows.Forms.Label();
+            label165 = new System.Windows.Forms.Label();
+            groupBox16 = new System.Windows.Forms.GroupBox();
+            pb_S1_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox4 = new System.Windows.Forms.PictureBox();
+            lab_S1_SOC = new System.Windows.Forms.Label();
+            lab_S1_Cur = new System.Windows.Forms.Label();
+            label148 = new System.Windows.Forms.Label();
+            lab_S1_MinTmp = new System.Windows.Forms.Label();
+            lab_S1_MaxTmp = new System.Windows.Forms.Label();
+            label193 = new System.Windows.Forms.Label();
+            label194 = new System.Windows.Forms.Label();
+            label107 = new System.Windows.Forms.Label();
+            label108 = new System.Windows.Forms.Label();
+            label109 = new System.Windows.Forms.Label();
+            label110 = new System.Windows.Forms.Label();
+            label111 = new System.Windows.Forms.Label();
+            lab_S1_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S1_ChargeCur = new System.Windows.Forms.Label();
+            lab_S1_MinVol = new System.Windows.Forms.Label();
+            lab_S1_MVol = new System.Windows.Forms.Label();
+            lab_S1_Vol = new System.Windows.Forms.Label();
+            groupBox17 = new System.Windows.Forms.GroupBox();
+            pb_S4_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox12 = new System.Windows.Forms.PictureBox();
+            lab_S4_SOC = new System.Windows.Forms.Label();
+            lab_S4_Cur = new System.Windows.Forms.Label();
+            label200 = new System.Windows.Forms.Label();
+            lab_S4_MinTmp = new System.Windows.Forms.Label();
+            lab_S4_MaxTmp = new System.Windows.Forms.Label();
+            label205 = new System.Windows.Forms.Label();
+            label206 = new System.Windows.Forms.Label();
+            lab_S4_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S4_ChargeCur = new System.Windows.Forms.Label();
+            lab_S4_MinVol = new System.Windows.Forms.Label();
+            lab_S4_MVol = new System.Windows.Forms.Label();
+            lab_S4_Vol = new System.Windows.Forms.Label();
+            label131 = new System.Windows.Forms.Label();
+            label132 = new System.Windows.Forms.Label();
+            label133 = new System.Windows.Forms.Label();
+            label134 = new System.Windows.Forms.Label();
+            label135 = new System.Windows.Forms.Label();
+            groupBox18 = new System.Windows.Forms.GroupBox();
+            pb_S2_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox7 = new System.Windows.Forms.PictureBox();
+            lab_S2_SOC = new System.Windows.Forms.Label();
+            lab_S2_Cur = new System.Windows.Forms.Label();
+            label192 = new System.Windows.Forms.Label();
+            lab_S2_MinTmp = new System.Windows.Forms.Label();
+            lab_S2_MaxTmp = new System.Windows.Forms.Label();
+            label197 = new System.Windows.Forms.Label();
+            label198 = new System.Windows.Forms.Label();
+            lab_S2_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S2_ChargeCur = new System.Windows.Forms.Label();
+            lab_S2_MinVol = new System.Windows.Forms.Label();
+            lab_S2_MVol = new System.Windows.Forms.Label();
+            lab_S2_Vol = new System.Windows.Forms.Label();
+            label119 = new System.Windows.Forms.Label();
+            label120 = new System.Windows.Forms.Label();
+            label121 = new System.Windows.Forms.Label();
+            label122 = new System.Windows.Forms.Label();
+            label123 = new System.Windows.Forms.Label();
+            groupBox19 = new System.Windows.Forms.GroupBox();
+            pb_S8_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox27 = new System.Windows.Forms.PictureBox();
+            lab_S8_SOC = new System.Windows.Forms.Label();
+            lab_S8_Cur = new System.Windows.Forms.Label();
+            label228 = new System.Windows.Forms.Label();
+            lab_S8_MinTmp = new System.Windows.Forms.Label();
+            lab_S8_MaxTmp = new System.Windows.Forms.Label();
+            label237 = new System.Windows.Forms.Label();
+            label239 = new System.Windows.Forms.Label();
+            lab_S8_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S8_ChargeCur = new System.Windows.Forms.Label();
+            lab_S8_MinVol = new System.Windows.Forms.Label();
+            lab_S8_MVol = new System.Windows.Forms.Label();
+            lab_S8_Vol = new System.Windows.Forms.Label();
+            label155 = new System.Windows.Forms.Label();
+            label156 = new System.Windows.Forms.Label();
+            label157 = new System.Windows.Forms.Label();
+            label158 = new System.Windows.Forms.Label();
+            label159 = new System.Windows.Forms.Label();
+            groupBox20 = new System.Windows.Forms.GroupBox();
+            pb_S6_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox19 = new System.Windows.Forms.PictureBox();
+            lab_S6_SOC = new System.Windows.Forms.Label();
+            lab_S6_Cur = new System.Windows.Forms.Label();
+            label214 = new System.Windows.Forms.Label();
+            lab_S6_MinTmp = new System.Windows.Forms.Label();
+            lab_S6_MaxTmp = new System.Windows.Forms.Label();
+            label223 = new System.Windows.Forms.Label();
+            label225 = new System.Windows.Forms.Label();
+            lab_S6_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S6_ChargeCur = new System.Windows.Forms.Label();
+            lab_S6_MinVol = new System.Windows.Forms.Label();
+            lab_S6_MVol = new System.Windows.Forms.Label();
+            lab_S6_Vol = new System.Windows.Forms.Label();
+            label143 = new System.Windows.Forms.Label();
+            label144 = new System.Windows.Forms.Label();
+            label145 = new System.Windows.Forms.Label();
+            label146 = new System.Windows.Forms.Label();
+            label147 = new System.Windows.Forms.Label();
+            groupBox21 = new System.Windows.Forms.GroupBox();
+            pb_S7_SOC = new System.Windows.Forms.PictureBox();
+            pictureBox21 = new System.Windows.Forms.PictureBox();
+            lab_S7_SOC = new System.Windows.Forms.Label();
+            lab_S7_Cur = new System.Windows.Forms.Label();
+            label221 = new System.Windows.Forms.Label();
+            lab_S7_MinTmp = new System.Windows.Forms.Label();
+            lab_S7_MaxTmp = new System.Windows.Forms.Label();
+            label230 = new System.Windows.Forms.Label();
+            label232 = new System.Windows.Forms.Label();
+            lab_S7_DisChargeCur = new System.Windows.Forms.Label();
+            lab_S7_ChargeCur = new System.Windows.Forms.Label();
+            lab_S7_MinVol = new System.Windows.Forms.Label();
+            lab_S7_MVol = new System.Windows.Forms.Label();
+            lab_S7_Vol = new System.Windows.Forms.Label();
+            label149 = new System.Windows.Forms.Label();
+            label150 = new System.Windows.Forms.Label();
+            label151 = new System.Windows.Forms.Label();
+            label152 = new System.Windows.Forms.Label();
+            label153 = new System.Windows.Forms.Label();
+            Systimer = new System.Windows.Forms.Timer(this.components);
+            groupBox52.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox102)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pic_ComIndex)).BeginInit();
+            tls_state.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource1)).BeginInit();
+            groupBox36.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox53)).BeginInit();
+            groupBox37.SuspendLayout();
+            groupBox38.SuspendLayout();
+            groupBox6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster3)).BeginInit();
+            groupBox26.SuspendLayout();
+            groupBox28.SuspendLayout();
+            groupBox29.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster2)).BeginInit();
+            groupBox30.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster6)).BeginInit();
+            groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pic_Cluster7)).BeginInit();
+            groupBox2.SuspendLayout();
+            tabControl1.SuspendLayout();
+            Overview.SuspendLayout();
+            groupBox23.SuspendLayout();
+            groupBox22.SuspendLayout();
+            tabPage2.SuspendLayout();
+            groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave10_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave10_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave10_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave10_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave10_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox6)).BeginInit();
+            groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Master_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Master_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Master_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Master_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Master_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox10)).BeginInit();
+            groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave5_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave5_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave5_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave5_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave5_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox14)).BeginInit();
+            groupBox104.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave13_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave13_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave13_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave13_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave13_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox159)).BeginInit();
+            groupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave3_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave3_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave3_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave3_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave3_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox105)).BeginInit();
+            groupBox107.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave12_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave12_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave12_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave12_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave12_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox157)).BeginInit();
+            groupBox106.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave14_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave14_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave14_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave14_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave14_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox161)).BeginInit();
+            groupBox105.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave11_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave11_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave11_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave11_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave11_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox153)).BeginInit();
+            groupBox94.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave9_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave9_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave9_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave9_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave9_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox155)).BeginInit();
+            groupBox96.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave1_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave1_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave1_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave1_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave1_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox93)).BeginInit();
+            groupBox97.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave4_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave4_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave4_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave4_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave4_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox140)).BeginInit();
+            groupBox98.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave2_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave2_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave2_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave2_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave2_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox103)).BeginInit();
+            groupBox100.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave8_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave8_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave8_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave8_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave8_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox149)).BeginInit();
+            groupBox101.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave6_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave6_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave6_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave6_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave6_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox145)).BeginInit();
+            groupBox102.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave7_Fuse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave7_DMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave7_CMos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave7_Online)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pb_Slave7_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox147)).BeginInit();
+            tabPage1.SuspendLayout();
+            groupBox41.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave14_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave13_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave12_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave11_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave10_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave9_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave8_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave7_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave6_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave5_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave4_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave3_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave2_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Slave1_RelayState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(Pb_Master_RelayState)).BeginInit();
+            groupBox59.SuspendLayout();
+            groupBox35.SuspendLayout();
+            groupBox39.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(dataGridView1)).BeginInit();
+            groupBox40.SuspendLayout();
+            groupBox42.SuspendLayout();
+            tabPage3.SuspendLayout();
+            groupBox7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S10_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox17)).BeginInit();
+            groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_M_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox2)).BeginInit();
+            groupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S5_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox15)).BeginInit();
+            groupBox10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S13_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox29)).BeginInit();
+            groupBox11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S3_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox9)).BeginInit();
+            groupBox12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S12_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox25)).BeginInit();
+            groupBox13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S14_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox33)).BeginInit();
+            groupBox14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S11_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox23)).BeginInit();
+            groupBox15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S9_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox31)).BeginInit();
+            groupBox16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S1_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox4)).BeginInit();
+            groupBox17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S4_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox12)).BeginInit();
+            groupBox18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S2_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox7)).BeginInit();
+            groupBox19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S8_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox27)).BeginInit();
+            groupBox20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S6_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox19)).BeginInit();
+            groupBox21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pb_S7_SOC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox21)).BeginInit();
+            SuspendLayout();
+            // 
+            // groupBox52
+            // 
+            groupBox52.Controls.Add(label7);
+            groupBox52.Controls.Add(label5);
+            groupBox52.Controls.Add(label2);
+            groupBox52.Controls.Add(btn_Open_Close);
+            groupBox52.Controls.Add(pictureBox102);
+            groupBox52.Controls.Add(Cmb_Com);
+            groupBox52.Controls.Add(Pic_ComIndex);
+            groupBox52.Font = new System.Drawing.Font("Arial", 10.5F);
+            groupBox52.Location = new System.Drawing.Point(955, 16);
+            groupBox52.Name = "groupBox52";
+            groupBox52.Size = new System.Drawing.Size(273, 267);
+            groupBox52.TabIndex = 261;
+            groupBox52.TabStop = false;
+            // 
+            // label7
+            // 
+            label7.AutoSize = true;
+            label7.Font = new System.Drawing.Font("Arial", 10.5F);
+            label7.Location = new System.Drawing.Point(24, 193);
+            label7.Name = "label7";
+            label7.Size = new System.Drawing.Size(52, 16);
+            label7.TabIndex = 263;
+            label7.Text = "Status:";
+            // 
+            // label5
+            // 
+            label5.AutoSize = true;
+            label5.Font = new System.Drawing.Font("Arial", 10.5F);
+            label5.Location = new System.Drawing.Point(24, 166);
+            label5.Name = "label5";
+            label5.Size = new System.Drawing.Size(69, 16);
+            label5.TabIndex = 262;
+            label5.Text = "Connect :";
+            // 
+            // label2
+            // 
+            label2.AutoSize = true;
+            label2.Font = new System.Drawing.Font("Arial", 10.5F);
+            label2.Location = new System.Drawing.Point(24, 138);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(74, 16);
+            label2.TabIndex = 261;
+            label2.Text = "COM Port:";
+            // 
+            // btn_Open_Close
+            // 
+            btn_Open_Close.Font = new System.Drawing.Font("Arial", 10.5F);
+            btn_Open_Close.Location = new System.Drawing.Point(119, 161);
+            btn_Open_Close.Name = "btn_Open_Close";
+            btn_Open_Close.Size = new System.Drawing.Size(114, 26);
+            btn_Open_Close.TabIndex = 260;
+            btn_Open_Close.Text = "CONNECT";
+            btn_Open_Close.UseVisualStyleBackColor = true;
+            btn_Open_Close.Click += btn_Open_Close_Click_2;
+            // 
+            // pictureBox102
+            // 
+            pictureBox102.Image = (System.Drawing.Image)resources.GetObject("pictureBox102.Image");
+            pictureBox102.Location = new System.Drawing.Point(67, 13);
+            pictureBox102.Name = "pictureBox102";
+            pictureBox102.Size = new System.Drawing.Size(90, 74);
+            pictureBox102.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            pictureBox102.TabIndex = 0;
+            pictureBox102.TabStop = false;
+            // 
+            // Cmb_Com
+            // 
+            Cmb_Com.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            Cmb_Com.Font = new System.Drawing.Font("Arial", 10.5F);
+            Cmb_Com.ForeColor = System.Drawing.Color.Gray;
+            Cmb_Com.FormattingEnabled = true;
+            Cmb_Com.ItemHeight = 16;
+            Cmb_Com.Location = new System.Drawing.Point(119, 133);
+            Cmb_Com.Name = "Cmb_Com";
+            Cmb_Com.Size = new System.Drawing.Size(114, 24);
+            Cmb_Com.TabIndex = 225;
+            Cmb_Com.MouseClick += Cmb_Com_MouseClick_1;
+            // 
+            // Pic_ComIndex
+            // 
+            Pic_ComIndex.BackColor = System.Drawing.SystemColors.ButtonHighlight;
+            Pic_ComIndex.Image = (System.Drawing.Image)resources.GetObject("Pic_ComIndex.Image");
+            Pic_ComIndex.InitialImage = (System.Drawing.Image)resources.GetObject("Pic_ComIndex.InitialImage");
+            Pic_ComIndex.Location = new System.Drawing.Point(118, 190);
+            Pic_ComIndex.Name = "Pic_ComIndex";
+            Pic_ComIndex.Size = new System.Drawing.Size(114, 22);
+            Pic_ComIndex.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            Pic_ComIndex.TabIndex = 227;
+            Pic_ComIndex.TabStop = false;
+            // 
+            // tls_state
+            // 
+            tls_state.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { tls_Comstate, tls_RecCount, tls_SendCount, tls_errCount, tls_Time });
+            tls_state.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            tls_state.Location = new System.Drawing.Point(0, 634);
+            
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
         }
-
-        #endregion
     }
 }
