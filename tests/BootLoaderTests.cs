@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DALDELIX.Tests
 {
-    /// <summary>Issue #3: BootLoader and BMU_BootLoader against the hub stand-in over a pty pair.</summary>
+    /// <summary>BootLoader and BMU_BootLoader against the hub stand-in over a pty pair.</summary>
     public class BootLoaderTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DALDELIX.Tests
 {
-    /// <summary>Issue #2: Intel HEX to image converters and the hex-string helpers.</summary>
+    /// <summary>Intel HEX to image converters and the hex-string helpers.</summary>
     public class HexTests : IDisposable
     {
         readonly string hexPath = Path.GetTempFileName();

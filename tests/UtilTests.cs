@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DALDELIX.Tests
 {
-    /// <summary>Issue #2: WriteFileHelper and BaseDataConvert.</summary>
+    /// <summary>WriteFileHelper and BaseDataConvert.</summary>
     public class UtilTests
     {
         [Fact]
