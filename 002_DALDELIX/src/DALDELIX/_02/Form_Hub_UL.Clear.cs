@@ -15,7 +15,7 @@ namespace DALDELIX._02
         {
             // The gauge gets an image from get_vol_image for level 0.0, the empty state. It is not
             // set to null, so the picture box still shows an empty gauge rather than nothing.
-            pb_M_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_M_SOC.Image = this.get_vol_image(0.0);
             // An empty string leaves the label blank but still in place, so the next reading only
             // has to assign Text again.
             this.lab_M_SOC.Text = "";
@@ -30,7 +30,7 @@ namespace DALDELIX._02
             // Each slave block repeats the master block's controls in the same order. A reading
             // added to the packs needs its label cleared in all fifteen blocks, or that pack keeps
             // showing its last value after a reset.
-            pb_S1_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S1_SOC.Image = this.get_vol_image(0.0);
             this.lab_S1_SOC.Text = "";
             this.lab_S1_Vol.Text = "";
             this.lab_S1_Cur.Text = "";
@@ -40,7 +40,7 @@ namespace DALDELIX._02
             this.lab_S1_MinTmp.Text = "";
             this.lab_S1_ChargeCur.Text = "";
             this.lab_S1_DisChargeCur.Text = "";
-            pb_S2_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S2_SOC.Image = this.get_vol_image(0.0);
             this.lab_S2_SOC.Text = "";
             this.lab_S2_Vol.Text = "";
             this.lab_S2_Cur.Text = "";
@@ -50,7 +50,7 @@ namespace DALDELIX._02
             this.lab_S2_MinTmp.Text = "";
             this.lab_S2_ChargeCur.Text = "";
             this.lab_S2_DisChargeCur.Text = "";
-            pb_S3_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S3_SOC.Image = this.get_vol_image(0.0);
             this.lab_S3_SOC.Text = "";
             this.lab_S3_Vol.Text = "";
             this.lab_S3_Cur.Text = "";
@@ -60,7 +60,7 @@ namespace DALDELIX._02
             this.lab_S3_MinTmp.Text = "";
             this.lab_S3_ChargeCur.Text = "";
             this.lab_S3_DisChargeCur.Text = "";
-            pb_S4_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S4_SOC.Image = this.get_vol_image(0.0);
             this.lab_S4_SOC.Text = "";
             this.lab_S4_Vol.Text = "";
             this.lab_S4_Cur.Text = "";
@@ -70,7 +70,7 @@ namespace DALDELIX._02
             this.lab_S4_MinTmp.Text = "";
             this.lab_S4_ChargeCur.Text = "";
             this.lab_S4_DisChargeCur.Text = "";
-            pb_S5_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S5_SOC.Image = this.get_vol_image(0.0);
             this.lab_S5_SOC.Text = "";
             this.lab_S5_Vol.Text = "";
             this.lab_S5_Cur.Text = "";
@@ -80,7 +80,7 @@ namespace DALDELIX._02
             this.lab_S5_MinTmp.Text = "";
             this.lab_S5_ChargeCur.Text = "";
             this.lab_S5_DisChargeCur.Text = "";
-            pb_S6_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S6_SOC.Image = this.get_vol_image(0.0);
             this.lab_S6_SOC.Text = "";
             this.lab_S6_Vol.Text = "";
             this.lab_S6_Cur.Text = "";
@@ -90,7 +90,7 @@ namespace DALDELIX._02
             this.lab_S6_MinTmp.Text = "";
             this.lab_S6_ChargeCur.Text = "";
             this.lab_S6_DisChargeCur.Text = "";
-            pb_S7_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S7_SOC.Image = this.get_vol_image(0.0);
             this.lab_S7_SOC.Text = "";
             this.lab_S7_Vol.Text = "";
             this.lab_S7_Cur.Text = "";
@@ -100,7 +100,7 @@ namespace DALDELIX._02
             this.lab_S7_MinTmp.Text = "";
             this.lab_S7_ChargeCur.Text = "";
             this.lab_S7_DisChargeCur.Text = "";
-            pb_S8_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S8_SOC.Image = this.get_vol_image(0.0);
             this.lab_S8_SOC.Text = "";
             this.lab_S8_Vol.Text = "";
             this.lab_S8_Cur.Text = "";
@@ -110,7 +110,7 @@ namespace DALDELIX._02
             this.lab_S8_MinTmp.Text = "";
             this.lab_S8_ChargeCur.Text = "";
             this.lab_S8_DisChargeCur.Text = "";
-            pb_S9_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S9_SOC.Image = this.get_vol_image(0.0);
             this.lab_S9_SOC.Text = "";
             this.lab_S9_Vol.Text = "";
             this.lab_S9_Cur.Text = "";
@@ -120,7 +120,7 @@ namespace DALDELIX._02
             this.lab_S9_MinTmp.Text = "";
             this.lab_S9_ChargeCur.Text = "";
             this.lab_S9_DisChargeCur.Text = "";
-            pb_S10_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S10_SOC.Image = this.get_vol_image(0.0);
             this.lab_S10_SOC.Text = "";
             this.lab_S10_Vol.Text = "";
             this.lab_S10_Cur.Text = "";
@@ -130,7 +130,7 @@ namespace DALDELIX._02
             this.lab_S10_MinTmp.Text = "";
             this.lab_S10_ChargeCur.Text = "";
             this.lab_S10_DisChargeCur.Text = "";
-            pb_S11_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S11_SOC.Image = this.get_vol_image(0.0);
             this.lab_S11_SOC.Text = "";
             this.lab_S11_Vol.Text = "";
             this.lab_S11_Cur.Text = "";
@@ -140,7 +140,7 @@ namespace DALDELIX._02
             this.lab_S11_MinTmp.Text = "";
             this.lab_S11_ChargeCur.Text = "";
             this.lab_S11_DisChargeCur.Text = "";
-            pb_S12_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S12_SOC.Image = this.get_vol_image(0.0);
             this.lab_S12_SOC.Text = "";
             this.lab_S12_Vol.Text = "";
             this.lab_S12_Cur.Text = "";
@@ -150,7 +150,7 @@ namespace DALDELIX._02
             this.lab_S12_MinTmp.Text = "";
             this.lab_S12_ChargeCur.Text = "";
             this.lab_S12_DisChargeCur.Text = "";
-            pb_S13_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S13_SOC.Image = this.get_vol_image(0.0);
             this.lab_S13_SOC.Text = "";
             this.lab_S13_Vol.Text = "";
             this.lab_S13_Cur.Text = "";
@@ -162,7 +162,7 @@ namespace DALDELIX._02
             this.lab_S13_DisChargeCur.Text = "";
             // Slave 14 is the last block. Nothing here loops over a pack count, so each extra
             // slave pack would need its own block of ten assignments.
-            pb_S14_SOC.Image = (System.Drawing.Image)this.get_vol_image(0.0);
+            pb_S14_SOC.Image = this.get_vol_image(0.0);
             this.lab_S14_SOC.Text = "";
             this.lab_S14_Vol.Text = "";
             this.lab_S14_Cur.Text = "";
