@@ -22,8 +22,7 @@ namespace DALRALIX_S_AGV {
             bCommand = BMU_BootloaderMethod.setCommandPack(0);
             BMU_BootloaderMethod.writeData2MCU(sComm, bCommand);
             System.Threading.Thread.Sleep(20);
-            byte[] recv = new byte[lenth];
-            recv = this.readRecv(lenth);
+            byte[] recv = this.readRecv(lenth);
             return recv;
         }
 
@@ -96,8 +95,7 @@ namespace DALRALIX_S_AGV {
         }
         //flash clear
         private byte[] clearFlashItem() {
-            byte[] bCommand = new byte[4];
-            bCommand = BMU_BootloaderMethod.setCommandPack(4);
+            byte[] bCommand = BMU_BootloaderMethod.setCommandPack(4);
             BMU_BootloaderMethod.writeData2MCU(sComm, bCommand);
             // Waits 3 s for the flash erase before polling. readRecv adds only about 200 ms, so
             // this sleep sets the real timeout.
@@ -112,8 +110,7 @@ namespace DALRALIX_S_AGV {
         /// </summary>
         public  bool clearFlash() {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = this.clearFlashItem();
+            byte[] recv = this.clearFlashItem();
             if(recv.Length > 0 && recv[1] == 0x04 && recv[2] == 0x55) {
                 result = true;
             }
@@ -122,11 +119,9 @@ namespace DALRALIX_S_AGV {
                 byte[] tmpbuf = new byte[bytesCnt];
                 if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for(int iRetry = 0;iRetry < 2;iRetry++) {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = this.clearFlashItem();
+                    byte[] tmpreacv = this.clearFlashItem();
                     if(recv.Length > 0 && tmpreacv[1] == 0x04 && tmpreacv[2] != 0x55) {
-                        byte[] tmpreacv2 = new byte[4];
-                        tmpreacv2 = this.clearFlashItem();
+                        byte[] tmpreacv2 = this.clearFlashItem();
                         if(iRetry == 2 && tmpreacv2[1] == 0x04 && tmpreacv2[2] != 0x55) {
                             result = false;
                         }
@@ -146,8 +141,7 @@ namespace DALRALIX_S_AGV {
         }
         // erase eeromitem
         private byte[] eraseEEromItem() {
-            byte[] bCommand = new byte[4];
-            bCommand = BMU_BootloaderMethod.setCommandPack(6);
+            byte[] bCommand = BMU_BootloaderMethod.setCommandPack(6);
             BMU_BootloaderMethod.writeData2MCU(sComm, bCommand);
             // The EEPROM erase gets 3.5 s before the reply is polled.
             System.Threading.Thread.Sleep(3500);
@@ -160,8 +154,7 @@ namespace DALRALIX_S_AGV {
         /// </summary>
         public bool eraseEErom() {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = eraseEEromItem();
+            byte[] recv = eraseEEromItem();
             if(recv.Length > 0 && recv[1] == 0x06 && recv[2] == 0x55) {
                 result = true;
             }
@@ -170,11 +163,9 @@ namespace DALRALIX_S_AGV {
                 byte[] tmpbuf = new byte[bytesCnt];
                 if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for(int iRetry = 0;iRetry < 2;iRetry++) {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = eraseEEromItem();
+                    byte[] tmpreacv = eraseEEromItem();
                     if(recv.Length > 0 && tmpreacv[1] == 0X06 && tmpreacv[2] != 0x55) {
-                        byte[] tmpreacv2 = new byte[4];
-                        tmpreacv2 = eraseEEromItem();
+                        byte[] tmpreacv2 = eraseEEromItem();
                         if(iRetry == 2 && tmpreacv2[1] == 0x06 && tmpreacv2[2] != 0x55) {
                             result = false;
                         }
@@ -378,8 +369,7 @@ namespace DALRALIX_S_AGV {
             }
             int iCirc16 = iCheckSum % 256;
             iCirc16 = ~iCirc16 + 1;
-            byte[] iCheckByte = new byte[4];
-            iCheckByte = System.BitConverter.GetBytes(iCirc16);
+            byte[] iCheckByte = System.BitConverter.GetBytes(iCirc16);
             // Byte 2 stays 0, and byte 4 must still be 0 when checkSum runs, because checkSum sums
             // from byte 2 through the last byte.
             bCommand[2] = 0;
@@ -389,8 +379,7 @@ namespace DALRALIX_S_AGV {
             // Waits 500 ms before polling, because readCRCRecv reads as soon as any byte is
             // pending rather than waiting for all four.
             System.Threading.Thread.Sleep(500);
-            byte[] recv = new byte[4];
-            recv = this.readCRCRecv();
+            byte[] recv = this.readCRCRecv();
             return recv;
 
         }
@@ -400,15 +389,13 @@ namespace DALRALIX_S_AGV {
         /// </summary>
         public  bool sendCRC(byte[] szBin) {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = this.sendCRCItem(szBin);
+            byte[] recv = this.sendCRCItem(szBin);
             if(recv.Length >= 3 && recv[1] == 0x03 && recv[2] == 0x55) {
                 result = true;
             }
             else {
                 for(int iRetry = 0;iRetry < 10;iRetry++) {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = this.sendCRCItem(szBin);
+                    byte[] tmpreacv = this.sendCRCItem(szBin);
                     if(recv.Length >= 3 && tmpreacv[1] == 0x03 && tmpreacv[2] != 0x55) {
                         tmpreacv = this.sendCRCItem(szBin);
                         if(iRetry == 9) {

@@ -28,8 +28,7 @@ namespace DALDELIX._02
             BootloaderMethod.writeData2MCU(sComm, bCommand);
             // Waits 100 ms here before polling for the reply.
             System.Threading.Thread.Sleep(100);
-            byte[] recv = new byte[lenth];
-            recv = this.readRecv(lenth);
+            byte[] recv = this.readRecv(lenth);
             return recv;
         }
 
@@ -117,8 +116,7 @@ namespace DALDELIX._02
         //flash clear
         private byte[] clearFlashItem()
         {
-            byte[] bCommand = new byte[4];
-            bCommand = BootloaderMethod.setCommandPack(4);
+            byte[] bCommand = BootloaderMethod.setCommandPack(4);
             BootloaderMethod.writeData2MCU(sComm, bCommand);
             // Waits 3 s for the flash erase, since readRecv only adds about 200 ms.
             System.Threading.Thread.Sleep(3000);
@@ -133,8 +131,7 @@ namespace DALDELIX._02
         public bool clearFlash()
         {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = this.clearFlashItem();
+            byte[] recv = this.clearFlashItem();
 
             if (recv.Length > 0 && recv[1] == 0x04 && recv[2] == 0x55)
             {
@@ -147,12 +144,10 @@ namespace DALDELIX._02
                 if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for (int iRetry = 0; iRetry < 2; iRetry++)
                 {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = this.clearFlashItem();
+                    byte[] tmpreacv = this.clearFlashItem();
                     if (recv.Length > 0 && tmpreacv[1] == 0x04 && tmpreacv[2] != 0x55)
                     {
-                        byte[] tmpreacv2 = new byte[4];
-                        tmpreacv2 = this.clearFlashItem();
+                        byte[] tmpreacv2 = this.clearFlashItem();
                         if (iRetry == 2 && tmpreacv2[1] == 0x04 && tmpreacv2[2] != 0x55)
                         {
                             result = false;
@@ -176,8 +171,7 @@ namespace DALDELIX._02
         // erase eeromitem
         private byte[] eraseEEromItem()
         {
-            byte[] bCommand = new byte[4];
-            bCommand = BootloaderMethod.setCommandPack(6);
+            byte[] bCommand = BootloaderMethod.setCommandPack(6);
             BootloaderMethod.writeData2MCU(sComm, bCommand);
             // The EEPROM erase gets 3.5 s. Its payload 0x00, 0x00 gives a frame checksum of 0.
             System.Threading.Thread.Sleep(3500);
@@ -191,8 +185,7 @@ namespace DALDELIX._02
         public bool eraseEErom()
         {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = eraseEEromItem();
+            byte[] recv = eraseEEromItem();
             if (recv.Length > 0 && recv[1] == 0x06 && recv[2] == 0x55)
             {
                 result = true;
@@ -204,12 +197,10 @@ namespace DALDELIX._02
                 if (bytesCnt > 0) sComm.Read(tmpbuf, 0, bytesCnt);
                 for (int iRetry = 0; iRetry < 2; iRetry++)
                 {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = eraseEEromItem();
+                    byte[] tmpreacv = eraseEEromItem();
                     if (recv.Length > 0 && tmpreacv[1] == 0X06 && tmpreacv[2] != 0x55)
                     {
-                        byte[] tmpreacv2 = new byte[4];
-                        tmpreacv2 = eraseEEromItem();
+                        byte[] tmpreacv2 = eraseEEromItem();
                         if (iRetry == 2 && tmpreacv2[1] == 0x06 && tmpreacv2[2] != 0x55)
                         {
                             result = false;
@@ -438,8 +429,7 @@ namespace DALDELIX._02
             }
             int iCirc16 = iCheckSum % 256;
             iCirc16 = ~iCirc16 + 1;
-            byte[] iCheckByte = new byte[4];
-            iCheckByte = System.BitConverter.GetBytes(iCirc16);
+            byte[] iCheckByte = System.BitConverter.GetBytes(iCirc16);
             bCommand[2] = 0;
             bCommand[3] = iCheckByte[0];
             bCommand[4] = BootloaderMethod.checkSum(bCommand);
@@ -447,8 +437,7 @@ namespace DALDELIX._02
             // readCRCRecv reads as soon as any byte is pending, so this pause is what lets all
             // four reply bytes arrive.
             System.Threading.Thread.Sleep(500);
-            byte[] recv = new byte[4];
-            recv = this.readCRCRecv();
+            byte[] recv = this.readCRCRecv();
             return recv;
 
         }
@@ -459,8 +448,7 @@ namespace DALDELIX._02
         public bool sendCRC(byte[] szBin)
         {
             bool result = false;
-            byte[] recv = new byte[4];
-            recv = this.sendCRCItem(szBin);
+            byte[] recv = this.sendCRCItem(szBin);
             if (recv.Length >= 3 && recv[1] == 0x03 && recv[2] == 0x55)
             {
                 result = true;
@@ -469,8 +457,7 @@ namespace DALDELIX._02
             {
                 for (int iRetry = 0; iRetry < 10; iRetry++)
                 {
-                    byte[] tmpreacv = new byte[4];
-                    tmpreacv = this.sendCRCItem(szBin);
+                    byte[] tmpreacv = this.sendCRCItem(szBin);
                     if (recv.Length >= 3 && tmpreacv[1] == 0x03 && tmpreacv[2] != 0x55)
                     {
                         tmpreacv = this.sendCRCItem(szBin);
