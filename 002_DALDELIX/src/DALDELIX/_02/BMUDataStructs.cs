@@ -350,11 +350,11 @@ namespace DALDELIX._02
     {
         //-----------------与交流箱接口-----------------//
         // 第一大块
-        public FesData[] fesdata = new FesData[(int)Define_HUB._MaxClusterNum_];   // 交流箱下发给簇控的数据
+        public FesData[] fesdata = new FesData[Define_HUB._MaxClusterNum_];   // 交流箱下发给簇控的数据
 
         public BMUDataStruct()
         {
-            FesData[] x = new FesData[(int)Define_HUB._MaxClusterNum_];
+            FesData[] x = new FesData[Define_HUB._MaxClusterNum_];
         }
 
         public void DispMsgWithFES(ref VCI_CAN_OBJ pMSG)
