@@ -72,8 +72,8 @@ namespace DALDELIX._02
     {
         /// <summary>
         /// Reads the file twice: the first pass sizes the buffer from the highest end address, the
-        /// second copies the data bytes. Returns null if the file can't be opened or if data starts
-        /// inside the bootloader area.
+        /// second copies the data bytes. Returns null if the file can't be opened or read, or if
+        /// data starts inside the bootloader area.
         /// </summary>
         public byte[] hex2BinByte(string szHexPath, string szBinPath)
         {
